@@ -1,0 +1,1089 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using cncbox.PublicClass;
+using DSkin;
+using DSkin.Forms;
+using SharpGL;
+using Svg;
+namespace cncbox
+{
+	public partial class MainForm : DSkinForm
+	{
+		private void RenderScene(object sender, PaintEventArgs e)
+		{
+			OpenGL gl = this.previewControl.OpenGL;
+			// Clears colour and depth buffers (16640 = GL_COLOR_BUFFER_BIT | GL_DEPTH_BUFFER_BIT).
+			gl.Clear(16640u);
+			gl.MatrixMode(5888u);
+			gl.LoadIdentity();
+			bool flag = this.pathSegmentCount == 1;
+			if (flag)
+			{
+				gl.Color(1f, 1f, 1f);
+				gl.Begin(1u);
+				gl.Vertex(0, 0, 0);
+				gl.Vertex(5, 0, 0);
+				gl.Vertex(0, 0, 0);
+				gl.Vertex(-5, 0, 0);
+				gl.Vertex(0, 0, 0);
+				gl.Vertex(0, 5, 0);
+				gl.Vertex(0, 0, 0);
+				gl.Vertex(0, -5, 0);
+				gl.Vertex(0, 0, 0);
+				gl.Vertex(0, 0, 5);
+				gl.Vertex(0, 0, 0);
+				gl.Vertex(0, 0, -5);
+				gl.End();
+			}
+			gl.MatrixMode(5889u);
+			gl.LoadIdentity();
+			bool flag2 = this.pathSegmentCount == 0;
+			if (flag2)
+			{
+				gl.Perspective((double)(45f + (float)this.pathStartIndex), (double)((float)this.previewControl.Width / (float)this.previewControl.Height), 1.0, 1000.0);
+			}
+			else
+			{
+				bool flag3 = base.Width <= base.Height;
+				if (flag3)
+				{
+					// Half-extent sceneWidth + pathStartIndex goes on one axis and the other is
+					// scaled by the control's aspect ratio, so units stay square. For example, 100
+					// on an 800x400 control gives x ±200 and y ±100.
+					gl.Ortho((double)(-(double)(this.sceneWidth + this.pathStartIndex)), (double)(this.sceneWidth + this.pathStartIndex), (double)(-(double)(this.sceneWidth + this.pathStartIndex) * this.previewControl.Height) / (double)this.previewControl.Width, (double)((this.sceneWidth + this.pathStartIndex) * this.previewControl.Height) / (double)this.previewControl.Width, -1000.0, 1000.0);
+				}
+				else
+				{
+					gl.Ortho((double)(-(double)(this.sceneWidth + this.pathStartIndex) * this.previewControl.Width) / (double)this.previewControl.Height, (double)((this.sceneWidth + this.pathStartIndex) * this.previewControl.Width) / (double)this.previewControl.Height, (double)(-(double)(this.sceneWidth + this.pathStartIndex)), (double)(this.sceneWidth + this.pathStartIndex), -1000.0, 1000.0);
+				}
+			}
+			// Eye at y = -400 looks along +Y with Z up. zoomFactor and rotationAngle shift eye and
+			// target by the same amount, so they pan the view rather than turn it.
+			gl.LookAt(0.0 - this.zoomFactor, -400.0, 0.0 + this.rotationAngle, 0.0 - this.zoomFactor, 0.0, 0.0 + this.rotationAngle, 0.0, 0.0, 1.0);
+			gl.MatrixMode(5888u);
+			gl.LoadIdentity();
+			gl.Rotate(this.viewOffsetX, 0f, 0f, 1f);
+			// Second tilt is about the axis (cursorX, -cursorY, 0), and cursorX/cursorY are
+			// recomputed as cos/sin of viewOffsetX whenever it changes. With viewOffsetX = 0 the
+			// axis is (1, 0, 0), so viewOffsetY tilts about X.
+			gl.Rotate(this.viewOffsetY, this.cursorX, -this.cursorY, 0f);
+			gl.Color(0.8f, 0.8f, 0.8f);
+			gl.LineWidth(1f);
+			gl.Begin(1u);
+			int num = 60;
+			gl.Normal((byte)0, (byte)0, (byte)1);
+			// Lines every 10 units at depth -60. The green centre line is only hit when sceneDepth
+			// / 2 is a multiple of 10.
+			for (int i = -this.sceneDepth / 2; i <= this.sceneDepth / 2; i += 10)
+			{
+				bool flag4 = i == 0;
+				if (flag4)
+				{
+					gl.Color(0f, 1f, 0f);
+				}
+				else
+				{
+					gl.Color(0.9f, 0.9f, 0.9f);
+				}
+				gl.Vertex(i, -this.sceneHeight / 2, -num);
+				gl.Vertex(i, this.sceneHeight / 2, -num);
+			}
+			for (int i = -this.sceneHeight / 2; i <= this.sceneHeight / 2; i += 10)
+			{
+				bool flag5 = i == 0;
+				if (flag5)
+				{
+					gl.Color(1f, 0f, 0f);
+				}
+				else
+				{
+					gl.Color(0.9f, 0.9f, 0.9f);
+				}
+				gl.Vertex(-this.sceneDepth / 2, i, -num);
+				gl.Vertex(this.sceneDepth / 2, i, -num);
+			}
+			gl.End();
+			bool flag7 = this.svgDocument != null;
+			if (flag7)
+			{
+				int num2 = 0;
+                EasySvg drawing = svgDocument;
+                if (drawing.IsSpot)
+				{
+					gl.PointSize(2f);
+					gl.Begin(0u);
+					for (int i = 0; i < drawing.Paths.Count; i++)
+					{
+						Easycode easycode = drawing.Paths[i];
+						num2++;
+						// num2 counts from 1, so a point turns green once currentPathIndex passes
+						// its position. A currentPathIndex of -1 leaves every point grey.
+						bool flag8 = this.currentPathIndex > num2;
+						if (flag8)
+						{
+							gl.Color(0f, 1f, 0f);
+						}
+						else
+						{
+							gl.Color(0.3f, 0.3f, 0.3f);
+						}
+						gl.Vertex(easycode.X, easycode.Y, -60.0);
+					}
+					gl.End();
+				}
+				else
+				{
+					// One line strip holds the whole drawing, so moves and cuts are joined. Only
+					// the colours set per vertex tell them apart.
+					gl.Begin(3u);
+					float num3 = this.invertAxisCheckBox.Checked ? 0.8f : 0f;
+					for (int i = 0; i < drawing.Paths.Count; i++)
+					{
+						Easycode easycode = drawing.Paths[i];
+						num2++;
+						gl.LoadIdentity();
+						bool flag9 = easycode.Command.Contains("M");
+						if (flag9)
+						{
+							bool flag10 = this.isLogEnabled;
+							if (flag10)
+							{
+								gl.Color(1f, 0f, 0f, num3);
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+								gl.Color(0.3f, 0.3f, 0.3f);
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+							}
+							else
+							{
+								gl.Color(0.9f, 0.9f, 0.9f);
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+							}
+						}
+						else
+						{
+							bool flag11 = easycode.Command.Contains("L");
+							if (flag11)
+							{
+								bool flag12 = i + 1 < drawing.Paths.Count && drawing.Paths[i + 1].Command.Contains("M");
+								if (flag12)
+								{
+									gl.Color(0.3f, 0.3f, 0.3f);
+									gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+									// The segment from this cut end to the next M point is drawn
+									// as part of the same strip. It shades toward red with alpha
+									// num3, which is 0 unless invertAxisCheckBox is checked, so
+									// travel moves fade out under the blending set in the init
+									// handler.
+									gl.Color(1f, 0f, 0f, num3);
+								}
+								else
+								{
+									bool flag13 = this.currentPathIndex > num2;
+									if (flag13)
+									{
+										gl.Color(0f, 1f, 0f);
+									}
+									else
+									{
+										gl.Color(0.3f, 0.3f, 0.3f);
+									}
+								}
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+							}
+						}
+					}
+					gl.End();
+				}
+			}
+			// Everything after this sits on the same -60 plane as the grid.
+			gl.Translate(0f, 0f, -60f);
+			bool flag14 = this.pointCounter == 0;
+			if (flag14)
+			{
+				this.gridTexture.Bind(gl);
+				gl.Color(1f, 1f, 1f);
+				gl.Enable(3553u);
+				gl.Begin(7u);
+				gl.TexCoord(0f, 1f);
+				// The quad's half-size is dataBitsIndex / 20 by serialBaudIndex / 20, using
+				// integer division. It is centred on commandLineCount and retryCount.
+				gl.Vertex((float)(-(float)(this.dataBitsIndex / 20) + this.commandLineCount), (float)(-(float)(this.serialBaudIndex / 20) + this.retryCount), 1f);
+				gl.TexCoord(1f, 1f);
+				gl.Vertex((float)(this.dataBitsIndex / 20 + this.commandLineCount), (float)(-(float)(this.serialBaudIndex / 20) + this.retryCount), 1f);
+				gl.TexCoord(1f, 0f);
+				gl.Vertex((float)(this.dataBitsIndex / 20 + this.commandLineCount), (float)(this.serialBaudIndex / 20 + this.retryCount), 1f);
+				gl.TexCoord(0f, 0f);
+				gl.Vertex((float)(-(float)(this.dataBitsIndex / 20) + this.commandLineCount), (float)(this.serialBaudIndex / 20 + this.retryCount), 1f);
+				gl.End();
+				gl.Disable(3553u);
+			}
+			else
+			{
+				bool flag15 = this.pathPoints != null;
+				if (flag15)
+				{
+					gl.LineWidth(1f);
+					// Stipple factor 4 with pattern 0xAAAA (alternating bits) gives dashes of 4
+					// pixels on and 4 off.
+					gl.LineStipple(4, 43690);
+					gl.Enable(2852u);
+					gl.Begin(3u);
+					gl.Color(1f, 0f, 0.1f);
+					gl.Vertex(this.minX, this.minY, 0.0);
+					gl.Vertex(this.maxX, this.minY, 0.0);
+					gl.Vertex(this.maxX, this.maxZ, 0.0);
+					gl.Vertex(this.minX, this.maxZ, 0.0);
+					gl.Vertex(this.minX, this.minY, 0.0);
+					gl.End();
+					gl.Disable(2852u);
+					gl.Begin(1u);
+					gl.Color(0.0, 0.0, 0.0);
+					// Entries are read in pairs as segment ends, so pathPoints must hold an even
+					// count. An odd count indexes past the end at i + 1.
+					for (int i = 0; i < this.pathPoints.Count; i += 2)
+					{
+						double[] array = (double[])this.pathPoints[i];
+						double[] array2 = (double[])this.pathPoints[i + 1];
+						double x = array[0];
+						double y = array[1];
+						double x2 = array2[0];
+						double y2 = array2[1];
+						gl.Vertex(x, y, 0.0);
+						gl.Vertex(x2, y2, 0.0);
+					}
+					gl.End();
+				}
+			}
+			bool flag16 = this.renderItems.Count > 0;
+			if (flag16)
+			{
+				gl.LineWidth(1f);
+				gl.LineStipple(4, 43690);
+				gl.Enable(2852u);
+				gl.Begin(3u);
+				gl.Color(1f, 0f, 0.1f);
+				gl.Vertex(this.minZ, this.maxY, 0.0);
+				gl.Vertex(this.plungeDepth, this.maxY, 0.0);
+				gl.Vertex(this.plungeDepth, this.feedRate, 0.0);
+				gl.Vertex(this.minZ, this.feedRate, 0.0);
+				gl.Vertex(this.minZ, this.maxY, 0.0);
+				gl.End();
+				gl.Disable(2852u);
+				for (int i = 0; i < this.renderItems.Count; i++)
+				{
+					WorkState state = (WorkState)this.renderItems[i];
+					bool flag17 = state.Items.Count > 0 && state.Level == 1;
+					if (flag17)
+					{
+						for (int j = 0; j < state.Items.Count; j++)
+						{
+							MotionCommand command = (MotionCommand)state.Items[j];
+							// "s" opens a strip and "e" closes it, so every "s" in a level-1 state
+							// needs a matching "e" or Begin/End go out of balance. "m" only adds a
+							// vertex inside the open strip.
+							bool flag18 = command.Code == "s";
+							if (flag18)
+							{
+								gl.Begin(3u);
+								gl.Color(0.0, 0.0, 0.0);
+								gl.Vertex(command.X, command.Y, 0.0);
+							}
+							else
+							{
+								bool flag19 = command.Code == "e";
+								if (flag19)
+								{
+									gl.Vertex(command.X, command.Y, 0.0);
+									gl.End();
+								}
+								else
+								{
+									bool flag20 = command.Code == "m";
+									if (flag20)
+									{
+										gl.Vertex(command.X, command.Y, 0.0);
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			bool flag21 = this.toolIndex == 1;
+			if (flag21)
+			{
+				for (int k = 0; k < this.sentCommands.Count; k++)
+				{
+					MeshData mesh = (MeshData)this.sentCommands[k];
+					bool flag22 = this.lastSentLineNumber == 0;
+					if (flag22)
+					{
+						gl.Color(1f, 0f, 0.3f);
+						gl.LineWidth(1f);
+						gl.LineStipple(4, 43690);
+						gl.Enable(2852u);
+						gl.Begin(1u);
+						// float_0[0..1] are used as X limits, [2..3] as Y limits and [4..5] as Z
+						// limits. The 24 vertices are the 12 edges of that box as line pairs.
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[4]);
+						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.End();
+					}
+					gl.Disable(2852u);
+					bool flag23 = k == this.selectedPathIndex;
+					if (flag23)
+					{
+						gl.Color(1f, 0f, 0.3f);
+						gl.Begin(9u);
+						for (int l = 0; l < 1000; l++)
+						{
+							// 0.00628... is 2π/1000, so 1000 steps trace a full circle of radius 2
+							// around a corner of the box's lower Z face.
+							gl.Vertex((double)mesh.float_0[0] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[2] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+						}
+						gl.End();
+						gl.Begin(9u);
+						for (int l = 0; l < 1000; l++)
+						{
+							gl.Vertex((double)mesh.float_0[0] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[3] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+						}
+						gl.End();
+						gl.Begin(9u);
+						for (int l = 0; l < 1000; l++)
+						{
+							gl.Vertex((double)mesh.float_0[1] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[2] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+						}
+						gl.End();
+						gl.Begin(9u);
+						for (int l = 0; l < 1000; l++)
+						{
+							gl.Vertex((double)mesh.float_0[1] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[3] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+						}
+						gl.End();
+					}
+					gl.Enable(2896u);
+					gl.Enable(16384u);
+					bool firstState = mesh.bool_0;
+					if (firstState)
+					{
+						bool secondState = mesh.bool_1;
+						if (secondState)
+						{
+							gl.Color(1f, 0f, 0.3f);
+						}
+						else
+						{
+							// Legacy glColor clamps components to [0, 1], so 2f acts as 1.
+							gl.Color(2f, 0.85f, 0f);
+						}
+					}
+					else
+					{
+						bool secondState = mesh.bool_1;
+						if (secondState)
+						{
+							gl.Color(0.95f, 0.95f, 0.95f);
+						}
+						else
+						{
+							gl.Color(0.95f, 0.95f, 0.95f);
+						}
+					}
+					gl.Begin(4u);
+					// list_0 holds index triples into list_1 positions, and list_2 holds one
+					// normal per triangle, so shading is flat per face. Lighting is on only for
+					// this mesh fill.
+					for (int i = 0; i < mesh.list_0.Count; i++)
+					{
+						gl.Normal(mesh.list_2[i][0], mesh.list_2[i][1], mesh.list_2[i][2]);
+						for (int m = 0; m < 3; m++)
+						{
+							gl.Vertex(mesh.list_1[mesh.list_0[i][m]][0], mesh.list_1[mesh.list_0[i][m]][1], mesh.list_1[mesh.list_0[i][m]][2]);
+						}
+					}
+					gl.End();
+					gl.Disable(16384u);
+					gl.Disable(2896u);
+				}
+			}
+			bool flag24 = this.toolIndex == 2 && this.toolPaths != null;
+			if (flag24)
+			{
+				gl.Color(0f, 0f, 0f);
+				gl.LineWidth(1f);
+				for (int k = 0; k < this.toolPaths.Count; k++)
+				{
+					List<float[]> list = (List<float[]>)this.toolPaths[k];
+					for (int l = 0; l < list.Count; l++)
+					{
+						// Each point is x, y, z, flag. A flag of 1 closes the previous loop and
+						// opens a new line loop, so every list must start with a flag-1 point or
+						// vertices come before any Begin.
+						bool flag25 = list[l][3] == 1f;
+						if (flag25)
+						{
+							bool flag26 = l != 0;
+							if (flag26)
+							{
+								gl.End();
+							}
+							gl.Begin(2u);
+						}
+						gl.Vertex(list[l][0], list[l][1], list[l][2]);
+					}
+					gl.End();
+				}
+			}
+		}
+
+		private void openGLControl_0_OpenGLInitialized(object sender, EventArgs e)
+		{
+			OpenGL gl = this.previewControl.OpenGL;
+			// Line smoothing plus SRC_ALPHA / ONE_MINUS_SRC_ALPHA blending is what makes the alpha
+			// values set in RenderScene take effect.
+			gl.Enable(2848u);
+			gl.Enable(3042u);
+			gl.BlendFunc(770u, 771u);
+			gl.Hint(3154u, 4352u);
+			gl.Enable(2903u);
+			gl.FrontFace(2305u);
+			// Colour material ties front ambient and diffuse to glColor, so mesh colours stay
+			// visible with lighting on.
+			gl.ColorMaterial(1028u, 5634u);
+			float[] array = new float[]
+			{
+				1f,
+				1f,
+				1f,
+				0f
+			};
+			float[] array2 = new float[]
+			{
+				-1f,
+				-1f,
+				-1f,
+				0f
+			};
+			gl.Light(16384u, 4609u, array);
+			// w = 0 makes light 0 directional, shining from the (-1, -1, -1) direction.
+			gl.Light(16384u, 4611u, array2);
+			// 0.9647059 is 246/255, giving a light grey background.
+			float num = 0.9647059f;
+			float num2 = 0.9647059f;
+			float num3 = 0.9647059f;
+			gl.ClearColor(num, num2, num3, 1f);
+		}
+		private void openGLControl_0_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.scrollOffset = 1;
+			this.lastMouseLocation = e.Location;
+		}
+
+		private void openGLControl_0_MouseMove(object sender, MouseEventArgs e)
+		{
+			bool isChecked = this.autoStartCheckBox.Checked;
+			if (isChecked)
+			{
+				bool flag = this.scrollStep == 0 && e.Button == MouseButtons.Left;
+				if (flag)
+				{
+					// The reset relies on exact equality, so it only happens when 3-degree steps
+					// land exactly on ±360, which they do from 0 after 120 steps.
+					bool flag2 = this.viewOffsetX == 360f || this.viewOffsetX == -360f;
+					if (flag2)
+					{
+						this.viewOffsetX = 0f;
+					}
+					bool flag3 = this.viewOffsetY == 360f || this.viewOffsetY == -360f;
+					if (flag3)
+					{
+						this.viewOffsetY = 0f;
+					}
+					Point location = e.Location;
+					bool flag4 = this.lastMouseLocation.X != location.X;
+					if (flag4)
+					{
+						bool flag5 = this.lastMouseLocation.X < location.X;
+						if (flag5)
+						{
+							this.viewOffsetX += 3f;
+						}
+						else
+						{
+							this.viewOffsetX -= 3f;
+						}
+						this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+						this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+					}
+					bool flag6 = this.lastMouseLocation.Y != location.Y;
+					if (flag6)
+					{
+						bool flag7 = this.lastMouseLocation.Y < location.Y;
+						if (flag7)
+						{
+							this.viewOffsetY += 3f;
+						}
+						else
+						{
+							this.viewOffsetY -= 3f;
+						}
+					}
+					this.lastMouseLocation = location;
+				}
+				bool flag8 = e.Button == MouseButtons.Middle;
+				if (flag8)
+				{
+					Point location2 = e.Location;
+					bool flag9 = this.lastMouseLocation.X != location2.X;
+					if (flag9)
+					{
+						// Middle drag pans by one unit per 2.9 pixels.
+						this.zoomFactor += (double)(location2.X - this.lastMouseLocation.X) / 2.9;
+					}
+					bool flag10 = this.lastMouseLocation.Y != location2.Y;
+					if (flag10)
+					{
+						this.rotationAngle += (double)(location2.Y - this.lastMouseLocation.Y) / 2.9;
+					}
+					this.lastMouseLocation = location2;
+				}
+			}
+		}
+
+		private void openGLControl_0_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.scrollOffset = 0;
+		}
+
+		private void MainForm_MouseWheel(object sender, MouseEventArgs e)
+		{
+			bool flag = this.pathSegmentCount == 0;
+			if (flag)
+			{
+				this.pathStartIndex += e.Delta / 50;
+				// Each 120-unit wheel notch changes the field of view by 2 degrees. The step is
+				// undone if it would take the angle below 1 or above 155.
+				bool flag2 = 45f + (float)this.pathStartIndex < 1f || 40f + (float)this.pathStartIndex > 150f;
+				if (flag2)
+				{
+					this.pathStartIndex -= e.Delta / 50;
+				}
+			}
+			else
+			{
+				// In orthographic mode each 120-unit notch changes the half-extent by 4, and the
+				// result is kept within 1..250.
+				this.pathStartIndex += e.Delta / 30;
+				bool flag3 = this.sceneWidth + this.pathStartIndex < 1 || this.sceneWidth + this.pathStartIndex > 250;
+				if (flag3)
+				{
+					this.pathStartIndex -= e.Delta / 30;
+				}
+			}
+		}
+		private void dskinButton_21_Click(object sender, EventArgs e)
+		{
+			bool flag = this.pendingPathIndex == 0;
+			if (flag)
+			{
+				// pathStartIndex is 0 when pendingPathIndex is 0. Otherwise it gets a preset: 20
+				// for perspective and 50 for orthographic.
+				this.pathStartIndex = 0;
+			}
+			else
+			{
+				bool flag2 = this.pathSegmentCount == 0;
+				if (flag2)
+				{
+					this.pathStartIndex = 20;
+				}
+				else
+				{
+					this.pathStartIndex = 50;
+				}
+			}
+			this.zoomFactor = 0.0;
+			this.rotationAngle = 0.0;
+			this.viewOffsetX = 0f;
+			this.viewOffsetY = 90f;
+			// viewOffsetX is set first because the tilt axis used in RenderScene is derived from
+			// it.
+			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+		}
+
+		private void dskinButton_22_Click(object sender, EventArgs e)
+		{
+			bool flag = this.pendingPathIndex == 0;
+			if (flag)
+			{
+				this.pathStartIndex = 0;
+			}
+			else
+			{
+				bool flag2 = this.pathSegmentCount == 0;
+				if (flag2)
+				{
+					this.pathStartIndex = 20;
+				}
+				else
+				{
+					this.pathStartIndex = 50;
+				}
+			}
+			this.zoomFactor = 0.0;
+			this.rotationAngle = 0.0;
+			this.viewOffsetY = 0f;
+			this.viewOffsetX = 50f;
+			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+		}
+
+		private void dskinButton_20_Click(object sender, EventArgs e)
+		{
+			bool flag = this.pendingPathIndex == 0;
+			if (flag)
+			{
+				this.pathStartIndex = 0;
+			}
+			else
+			{
+				bool flag2 = this.pathSegmentCount == 0;
+				if (flag2)
+				{
+					this.pathStartIndex = 30;
+				}
+				else
+				{
+					this.pathStartIndex = 50;
+				}
+			}
+			this.zoomFactor = 0.0;
+			this.rotationAngle = 0.0;
+			this.viewOffsetX = 0f;
+			this.viewOffsetY = 0f;
+		}
+
+		private void dskinButton_9_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = "Jpg Files  Bmp Files  SVG Files|*.jpg;*.bmp;*.svg";
+			bool flag = openFileDialog.ShowDialog() == DialogResult.OK;
+			if (flag)
+			{
+				this.AddLogMessage("Load Image" + openFileDialog.SafeFileName, LogMessageLevel.MsgNormal, BrushImageKind.Warrning);
+				bool flag2 = Path.GetExtension(openFileDialog.FileName).ToLower() == ".svg";
+				if (flag2)
+				{
+					SvgLoader loader = new SvgLoader(openFileDialog.FileName);
+					this.svgDocument = new EasySvg(loader.method_3());
+					// The shift puts the minimum corner at the origin before InvertY is applied.
+					this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
+					this.svgDocument.InvertY();
+					this.svgDocument.Refresh();
+					this.dskinRadioButton_0_Click(new object(), new EventArgs());
+				}
+				else
+				{
+					// DXF and DWG files do nothing here. Every other non-SVG extension goes to the
+					// image converter.
+					bool flag3 = !(Path.GetExtension(openFileDialog.FileName).ToLower() == ".dxf") && !(Path.GetExtension(openFileDialog.FileName).ToLower() == ".dwg");
+					if (flag3)
+					{
+						this.OpenImageConverter(openFileDialog.FileName);
+					}
+				}
+			}
+		}
+		private void OpenImageConverter(string imagePath)
+		{
+			Pic2GcodeForm pic2GcodeForm = new Pic2GcodeForm(imagePath, this.settingsTable);
+			bool flag = ((Form)pic2GcodeForm).ShowDialog() == DialogResult.OK;
+			if (flag)
+			{
+				this.svgDocument = pic2GcodeForm.SvgResult;
+				bool flag2 = this.svgDocument != null;
+				if (flag2)
+				{
+					this.svgDocument.Refresh();
+					this.svgDocument.InvertY();
+					double num = Convert.ToDouble(this.svgDocument.SizeWidth);
+					// The ratio SizeWidth / maxX is passed to scale, for example 50 / 200 = 0.25.
+					// A maxX of 0 gives an infinite or NaN ratio rather than an exception.
+					this.svgDocument.scale(num / this.svgDocument.maxX);
+					this.dskinRadioButton_0_Click(new object(), new EventArgs());
+				}
+				else
+				{
+					this.AddLogMessage("No Data Generate", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+				}
+			}
+		}
+		private void dskinButton_11_Click(object sender, EventArgs e)
+		{
+			Text2GcodeForm text2GcodeForm = new Text2GcodeForm(this.settingsTable);
+			bool flag = ((Form)text2GcodeForm).ShowDialog() == DialogResult.OK;
+			if (flag)
+			{
+				this.svgDocument = text2GcodeForm.CurrentSvg;
+				this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
+				double num = double.Parse(this.svgDocument.SizeWidth.ToString());
+				this.svgDocument.scale(num / this.svgDocument.maxX);
+				// Whether X and Y are flipped depends on isJobRunning and isConnected.
+				bool invertX = this.isJobRunning;
+				if (invertX)
+				{
+					this.svgDocument.InvertX();
+				}
+				bool invertY = this.isConnected;
+				if (invertY)
+				{
+					this.svgDocument.InvertY();
+				}
+				this.dskinRadioButton_0_Click(new object(), new EventArgs());
+				this.UpdateDrawingInfo();
+			}
+		}
+		private void UpdateDrawingInfo()
+		{
+			bool flag = this.svgDocument != null;
+			if (flag)
+			{
+				this.speedLabel.Text = "X Axis " + this.svgDocument.minX.ToString("F2") + "-" + this.svgDocument.maxX.ToString("F2");
+				this.progressLabel.Text = "Y Axis :" + this.svgDocument.minY.ToString("F2") + "-" + this.svgDocument.maxY.ToString("F2");
+				this.originModeBox.Text = this.svgDocument.Speed.ToString();
+				bool flag2 = !this.svgDocument.IsSpot;
+				if (flag2)
+				{
+					this.yOffsetBox.Text = this.svgDocument.CarvingTime.ToString();
+					// In path mode the time box only shows CarvingTime and is locked. In spot mode
+					// it stays editable, because BuildSpotGcode reads it for the dwell.
+					this.yOffsetBox.Enabled = false;
+				}
+				else
+				{
+					bool flag3 = this.svgDocument.LaserNum != 0;
+					if (flag3)
+					{
+						this.yOffsetBox.Text = this.svgDocument.CarvingTime.ToString();
+					}
+					this.yOffsetBox.Enabled = true;
+				}
+				this.pathPoints.Clear();
+			}
+		}
+		private StringBuilder BuildSpotGcode()
+		{
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.AppendLine(string.Format("G1 X0 Y0 F{0}", this.originModeBox.Text));
+			stringBuilder.AppendLine(this.spindleOnCommand);
+			for (int i = 0; i < this.svgDocument.Paths.Count; i++)
+			{
+				Easycode easycode = this.svgDocument.Paths[i];
+				// Each spot is a rapid move, laser on at the speedTrackBar value, a dwell, then
+				// laser off. The "#i" suffix tags each line with its path index.
+				stringBuilder.AppendFormat("G0 X{0:F5} Y{1:F5}#{2}\r\n", easycode.X, easycode.Y, i);
+				stringBuilder.AppendFormat("S{0}#{1}\r\n", this.speedTrackBar.Value.ToString("F0"), i);
+				stringBuilder.AppendFormat("G4 P{0}#{1}\r\n", Convert.ToDouble(this.yOffsetBox.Text) / 1000.0, i);
+				stringBuilder.AppendFormat("S0#{0}\r\n", i);
+			}
+			stringBuilder.AppendLine(this.homeCommand);
+			return stringBuilder;
+		}
+		private StringBuilder BuildPathGcode()
+		{
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.AppendLine(string.Format("G1 X0 Y0 F{0}", this.originModeBox.Text));
+			stringBuilder.AppendLine(this.spindleOnCommand);
+			for (int i = 0; i < this.svgDocument.Paths.Count; i++)
+			{
+				Easycode easycode = this.svgDocument.Paths[i];
+				string command = easycode.Command;
+				bool flag = command == "M";
+				if (flag)
+				{
+					// Power is dropped before the rapid move and restored after it, so travel
+					// between shapes does not burn.
+					stringBuilder.AppendFormat("S0#{0}\r\n", i);
+					stringBuilder.AppendFormat("G0 X{0:F5} Y{1:F5}#{2}\r\n", easycode.X, easycode.Y, i);
+					stringBuilder.AppendFormat("S{0}#{1}\r\n", this.speedTrackBar.Value.ToString("F0"), i);
+				}
+				else
+				{
+					bool flag2 = command == "L";
+					if (flag2)
+					{
+						stringBuilder.AppendFormat("G1 X{0:F5} Y{1:F5}#{2}\r\n", easycode.X, easycode.Y, i);
+					}
+					else
+					{
+						// Any other command is copied as is, without an index suffix.
+						stringBuilder.AppendLine(easycode.NotMoveCommand);
+					}
+				}
+			}
+			stringBuilder.AppendLine(this.homeCommand);
+			return stringBuilder;
+		}
+
+		private void backgroundWorker_0_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			this.AddLogMessage("Complete!" + this.runningTimeLabel.Text, LogMessageLevel.MsgNormal, BrushImageKind.Success);
+			this.RwaTpSauew.Value = 0;
+			this.RwaTpSauew.Text = "";
+			this.runningTimeLabel.Text = "Running Time : 0 Second";
+			this.currentPathIndex = -1;
+			// Text must read "Start" before dskinButton_4_Click is called below, or that call
+			// takes the stop branch instead of restarting.
+			this.jogUpButton.Text = "Start";
+			this.jogUpButton.BaseColor = Color.FromArgb(92, 184, 92);
+			this.jogUpButton.ButtonBorderColor = Color.FromArgb(76, 174, 76);
+			// This runs for every job on engravingWorker, including the short ones from
+			// SendCommands. A whole-number value above 1 is decremented and the engraving
+			// restarts, so 3 gives three passes in all. Non-numeric text makes Convert.ToInt32
+			// throw.
+			bool flag = Convert.ToInt32(this.baudComboBox.Text) > 1;
+			if (flag)
+			{
+				this.baudComboBox.Text = (Convert.ToInt32(this.baudComboBox.Text) - 1).ToString();
+				this.dskinButton_4_Click(new object(), new EventArgs());
+			}
+		}
+
+		private void dskinButton_4_Click(object sender, EventArgs e)
+		{
+			bool flag = this.jogUpButton.Text == "Start";
+			if (flag)
+			{
+				bool flag2 = this.svgDocument == null;
+				if (flag2)
+				{
+					this.AddLogMessage("No Image To Carving", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+				}
+				else
+				{
+					bool flag3 = string.IsNullOrWhiteSpace(this.portComboBox.Text);
+					if (flag3)
+					{
+						this.AddLogMessage("Please Select Port First", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+					}
+					else
+					{
+						this.engravingJob.method_0(this.portComboBox.Text);
+						this.engravingJob.string_2 = "S" + this.speedTrackBar.Value.ToString();
+						StringBuilder stringBuilder;
+						bool isSpot = this.svgDocument.IsSpot;
+						if (isSpot)
+						{
+							stringBuilder = this.BuildSpotGcode();
+						}
+						else
+						{
+							stringBuilder = this.BuildPathGcode();
+						}
+						// Splitting on both CR and LF with empty entries removed keeps CRLF
+						// endings from producing blank lines, so totalPathLength equals the number
+						// of lines sent.
+						string[] array = stringBuilder.ToString().Split(new char[]
+						{
+							'\r',
+							'\n'
+						}, StringSplitOptions.RemoveEmptyEntries);
+						this.totalPathLength = (double)array.Length;
+						this.jobStartTime = DateTime.Now;
+						this.AddLogMessage("Start Caving...", LogMessageLevel.MsgNormal, BrushImageKind.Success);
+						this.AddLogMessage("Totall" + this.totalPathLength + "Lines", LogMessageLevel.MsgNormal, BrushImageKind.Success);
+						this.currentPathIndex = -1;
+						this.engravingWorker.RunWorkerAsync(array);
+						this.jogUpButton.Text = "Stop";
+						this.jogUpButton.BaseColor = Color.FromArgb(217, 83, 79);
+						this.jogUpButton.ButtonBorderColor = Color.Gray;
+					}
+				}
+			}
+			else
+			{
+				bool flag4 = this.jogUpButton.Text == "Stop" && this.engravingWorker.IsBusy;
+				if (flag4)
+				{
+					// CancelAsync only requests a stop. The button flips to Start right away while
+					// the worker may still be running.
+					this.engravingWorker.CancelAsync();
+					this.UpdateDrawingInfo();
+					this.AddLogMessage("Stoping", LogMessageLevel.MsgWarrning, BrushImageKind.Warrning);
+					this.jogUpButton.Text = "Start";
+					this.jogUpButton.BaseColor = Color.FromArgb(92, 184, 92);
+					this.jogUpButton.ButtonBorderColor = Color.FromArgb(76, 174, 76);
+				}
+			}
+		}
+
+		private void dskinButton_3_Click(object sender, EventArgs e)
+		{
+			bool isBusy = this.engravingWorker.IsBusy;
+			if (isBusy)
+			{
+				this.engravingJob.bool_0 = !this.engravingJob.bool_0;
+				// Start/Stop is disabled while paused, so a paused job cannot be stopped until it
+				// is resumed.
+				this.jogUpButton.Enabled = !this.engravingJob.bool_0;
+				bool paused = this.engravingJob.bool_0;
+				if (paused)
+				{
+					this.originLeftDownButton.Text = "Continue";
+					this.originLeftDownButton.BaseColor = Color.FromArgb(92, 184, 92);
+					this.originLeftDownButton.ButtonBorderColor = Color.FromArgb(76, 174, 76);
+				}
+				else
+				{
+					this.originLeftDownButton.Text = "Pause";
+					this.originLeftDownButton.BaseColor = Color.FromArgb(217, 83, 79);
+					this.originLeftDownButton.ButtonBorderColor = Color.Gray;
+				}
+			}
+			else
+			{
+				this.AddLogMessage("No Carving Work Running", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+			}
+		}
+
+		private void dskinButton_1_Click(object sender, EventArgs e)
+		{
+			bool flag = !this.HmsrmxKwid();
+			if (flag)
+			{
+				List<string> list = new List<string>();
+				// The button text doubles as on/off state, so changing these strings breaks the
+				// toggle. Power here comes from speedTrackBar, while the weak toggle uses
+				// powerTrackBar.
+				bool flag2 = this.originLeftTopButton.Text == "Laser ON";
+				if (flag2)
+				{
+					list.Add("S" + this.speedTrackBar.Value.ToString());
+					list.Add("M3");
+					this.originLeftTopButton.Text = "Laser OFF";
+				}
+				else
+				{
+					list.Add("S0");
+					list.Add("M5");
+					this.originLeftTopButton.Text = "Laser ON";
+				}
+				this.SendCommands(list);
+			}
+		}
+		private void dskinButton_0_Click(object sender, EventArgs e)
+		{
+			bool flag = !this.HmsrmxKwid();
+			if (flag)
+			{
+				List<string> list = new List<string>();
+				bool flag2 = this.originCenterButton.Text == "Weak ON";
+				if (flag2)
+				{
+					list.Add("S" + this.powerTrackBar.Value.ToString());
+					list.Add("M3");
+					this.originCenterButton.Text = "Weak OFF";
+				}
+				else
+				{
+					list.Add("S0");
+					list.Add("M5");
+					this.originCenterButton.Text = "Weak ON";
+				}
+				this.SendCommands(list);
+			}
+		}
+
+		private void dskinButton_2_Click(object sender, EventArgs e)
+		{
+			bool flag = !this.HmsrmxKwid();
+			if (flag)
+			{
+				bool flag2 = this.svgDocument == null;
+				if (flag2)
+				{
+					this.AddLogMessage("No Image To Carving", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+				}
+				else
+				{
+					List<string> list = new List<string>();
+					list.Add(string.Format("G1 X0 Y0 F{0}", this.originModeBox.Text));
+					// Traces the drawing's bounding box with the laser at powerTrackBar power,
+					// then turns it off and returns to 0, 0.
+					list.Add(string.Format("G0 X{0:F5} Y{1:F5}", this.svgDocument.minX, this.svgDocument.minY));
+					list.Add("M3");
+					list.Add("S" + this.powerTrackBar.Value.ToString());
+					list.Add(string.Format("G0 X{0:F5}", this.svgDocument.maxX));
+					list.Add(string.Format("G0 Y{0:F5}", this.svgDocument.maxY));
+					list.Add(string.Format("G0 X{0:F5}", this.svgDocument.minX));
+					list.Add(string.Format("G0 Y{0:F5}", this.svgDocument.minY));
+					list.Add("S0");
+					list.Add("M5");
+					list.Add(string.Format("G0 X0 Y0", new object[0]));
+					this.SendCommands(list);
+				}
+			}
+		}
+		private void SendCommands(List<string> commands)
+		{
+			string[] array = commands.ToArray();
+			this.totalPathLength = (double)array.Length;
+			this.engravingJob.method_0(this.portComboBox.Text);
+			this.jobStartTime = DateTime.Now;
+			// RunWorkerAsync throws InvalidOperationException while engravingWorker is still busy.
+			this.engravingWorker.RunWorkerAsync(array);
+		}
+		private void dskinButton_15_Click(object sender, EventArgs e)
+		{
+			bool flag = !this.HmsrmxKwid();
+			if (flag)
+			{
+				List<string> list = new List<string>();
+				// G91 makes the move relative and G90 restores absolute mode. The \r separators
+				// stay inside one entry, because SendCommands does not split.
+				list.Add("F1000 G91 \r G01 Y" + this.originSettingBox.Text + " \r G90");
+				this.SendCommands(list);
+			}
+		}
+
+		private void dskinButton_14_Click(object sender, EventArgs e)
+		{
+			bool flag = !this.HmsrmxKwid();
+			if (flag)
+			{
+				List<string> list = new List<string>();
+				// X is negated, so this jogs toward smaller X by the entered distance.
+				list.Add("F1000 G91 \r G01 X-" + this.originSettingBox.Text + " \r G90");
+				this.SendCommands(list);
+			}
+		}
+	}
+}
