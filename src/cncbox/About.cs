@@ -1,8 +1,6 @@
-using DSkin.Animation;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using DSkin.Forms;
-using DSkin.Win32;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DSkin;
-using DSkin.Win32;
-using DSkin.Animation;
 using DSkin.Controls;
 using DSkin.Forms;
 using DSkin.DirectUI;

@@ -1,12 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
 using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using cncbox.PublicClass;
 using DSkin;
+using DSkin.DirectUI;
 using DSkin.Forms;
 using SharpGL;
 using Svg;
@@ -14,7 +20,7 @@ namespace cncbox
 {
 	public partial class MainForm : DSkinForm
 	{
-		private void RenderScene(object sender, PaintEventArgs e)
+		private void previewControl_OpenGLDraw(object sender, PaintEventArgs e)
 		{
 			OpenGL gl = this.previewControl.OpenGL;
 			// Clears colour and depth buffers (16640 = GL_COLOR_BUFFER_BIT | GL_DEPTH_BUFFER_BIT).
@@ -463,11 +469,11 @@ namespace cncbox
 			}
 		}
 
-		private void openGLControl_0_OpenGLInitialized(object sender, EventArgs e)
+		private void previewControl_OpenGLInitialized(object sender, EventArgs e)
 		{
 			OpenGL gl = this.previewControl.OpenGL;
 			// Line smoothing plus SRC_ALPHA / ONE_MINUS_SRC_ALPHA blending is what makes the alpha
-			// values set in RenderScene take effect.
+			// values set in previewControl_OpenGLDraw take effect.
 			gl.Enable(2848u);
 			gl.Enable(3042u);
 			gl.BlendFunc(770u, 771u);
@@ -500,13 +506,13 @@ namespace cncbox
 			float num3 = 0.9647059f;
 			gl.ClearColor(num, num2, num3, 1f);
 		}
-		private void openGLControl_0_MouseDown(object sender, MouseEventArgs e)
+		private void previewControl_MouseDown(object sender, MouseEventArgs e)
 		{
 			this.scrollOffset = 1;
 			this.lastMouseLocation = e.Location;
 		}
 
-		private void openGLControl_0_MouseMove(object sender, MouseEventArgs e)
+		private void previewControl_MouseMove(object sender, MouseEventArgs e)
 		{
 			bool isChecked = this.autoStartCheckBox.Checked;
 			if (isChecked)
@@ -577,7 +583,7 @@ namespace cncbox
 			}
 		}
 
-		private void openGLControl_0_MouseUp(object sender, MouseEventArgs e)
+		private void previewControl_MouseUp(object sender, MouseEventArgs e)
 		{
 			this.scrollOffset = 0;
 		}
@@ -608,7 +614,7 @@ namespace cncbox
 				}
 			}
 		}
-		private void dskinButton_21_Click(object sender, EventArgs e)
+		private void loadSampleButton_Click(object sender, EventArgs e)
 		{
 			bool flag = this.pendingPathIndex == 0;
 			if (flag)
@@ -633,13 +639,13 @@ namespace cncbox
 			this.rotationAngle = 0.0;
 			this.viewOffsetX = 0f;
 			this.viewOffsetY = 90f;
-			// viewOffsetX is set first because the tilt axis used in RenderScene is derived from
+			// viewOffsetX is set first because the tilt axis used in previewControl_OpenGLDraw is derived from
 			// it.
 			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
 			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
 		}
 
-		private void dskinButton_22_Click(object sender, EventArgs e)
+		private void rotateButton_Click(object sender, EventArgs e)
 		{
 			bool flag = this.pendingPathIndex == 0;
 			if (flag)
@@ -666,7 +672,7 @@ namespace cncbox
 			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
 		}
 
-		private void dskinButton_20_Click(object sender, EventArgs e)
+		private void resetViewButton_Click(object sender, EventArgs e)
 		{
 			bool flag = this.pendingPathIndex == 0;
 			if (flag)
@@ -691,7 +697,7 @@ namespace cncbox
 			this.viewOffsetY = 0f;
 		}
 
-		private void dskinButton_9_Click(object sender, EventArgs e)
+		private void jogZDownButton_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Filter = "Jpg Files  Bmp Files  SVG Files|*.jpg;*.bmp;*.svg";
@@ -708,7 +714,7 @@ namespace cncbox
 					this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
 					this.svgDocument.InvertY();
 					this.svgDocument.Refresh();
-					this.dskinRadioButton_0_Click(new object(), new EventArgs());
+					this.centerOriginRadio_Click(new object(), new EventArgs());
 				}
 				else
 				{
@@ -738,15 +744,16 @@ namespace cncbox
 					// The ratio SizeWidth / maxX is passed to scale, for example 50 / 200 = 0.25.
 					// A maxX of 0 gives an infinite or NaN ratio rather than an exception.
 					this.svgDocument.scale(num / this.svgDocument.maxX);
-					this.dskinRadioButton_0_Click(new object(), new EventArgs());
+					this.centerOriginRadio_Click(new object(), new EventArgs());
 				}
 				else
 				{
 					this.AddLogMessage("No Data Generate", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
 				}
 			}
+			this.loadform();
 		}
-		private void dskinButton_11_Click(object sender, EventArgs e)
+		private void zeroButton_Click(object sender, EventArgs e)
 		{
 			Text2GcodeForm text2GcodeForm = new Text2GcodeForm(this.settingsTable);
 			bool flag = ((Form)text2GcodeForm).ShowDialog() == DialogResult.OK;
@@ -767,7 +774,7 @@ namespace cncbox
 				{
 					this.svgDocument.InvertY();
 				}
-				this.dskinRadioButton_0_Click(new object(), new EventArgs());
+				this.centerOriginRadio_Click(new object(), new EventArgs());
 				this.UpdateDrawingInfo();
 			}
 		}
@@ -853,14 +860,14 @@ namespace cncbox
 			return stringBuilder;
 		}
 
-		private void backgroundWorker_0_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		private void engravingWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.AddLogMessage("Complete!" + this.runningTimeLabel.Text, LogMessageLevel.MsgNormal, BrushImageKind.Success);
-			this.RwaTpSauew.Value = 0;
-			this.RwaTpSauew.Text = "";
+			this.progressBar.Value = 0;
+			this.progressBar.Text = "";
 			this.runningTimeLabel.Text = "Running Time : 0 Second";
 			this.currentPathIndex = -1;
-			// Text must read "Start" before dskinButton_4_Click is called below, or that call
+			// Text must read "Start" before jogUpButton_Click is called below, or that call
 			// takes the stop branch instead of restarting.
 			this.jogUpButton.Text = "Start";
 			this.jogUpButton.BaseColor = Color.FromArgb(92, 184, 92);
@@ -873,11 +880,11 @@ namespace cncbox
 			if (flag)
 			{
 				this.baudComboBox.Text = (Convert.ToInt32(this.baudComboBox.Text) - 1).ToString();
-				this.dskinButton_4_Click(new object(), new EventArgs());
+				this.jogUpButton_Click(new object(), new EventArgs());
 			}
 		}
 
-		private void dskinButton_4_Click(object sender, EventArgs e)
+		private void jogUpButton_Click(object sender, EventArgs e)
 		{
 			bool flag = this.jogUpButton.Text == "Start";
 			if (flag)
@@ -945,7 +952,7 @@ namespace cncbox
 			}
 		}
 
-		private void dskinButton_3_Click(object sender, EventArgs e)
+		private void originLeftDownButton_Click(object sender, EventArgs e)
 		{
 			bool isBusy = this.engravingWorker.IsBusy;
 			if (isBusy)
@@ -974,7 +981,7 @@ namespace cncbox
 			}
 		}
 
-		private void dskinButton_1_Click(object sender, EventArgs e)
+		private void originLeftTopButton_Click(object sender, EventArgs e)
 		{
 			bool flag = !this.HmsrmxKwid();
 			if (flag)
@@ -999,7 +1006,7 @@ namespace cncbox
 				this.SendCommands(list);
 			}
 		}
-		private void dskinButton_0_Click(object sender, EventArgs e)
+		private void originCenterButton_Click(object sender, EventArgs e)
 		{
 			bool flag = !this.HmsrmxKwid();
 			if (flag)
@@ -1022,7 +1029,7 @@ namespace cncbox
 			}
 		}
 
-		private void dskinButton_2_Click(object sender, EventArgs e)
+		private void originRightTopButton_Click(object sender, EventArgs e)
 		{
 			bool flag = !this.HmsrmxKwid();
 			if (flag)
@@ -1061,7 +1068,7 @@ namespace cncbox
 			// RunWorkerAsync throws InvalidOperationException while engravingWorker is still busy.
 			this.engravingWorker.RunWorkerAsync(array);
 		}
-		private void dskinButton_15_Click(object sender, EventArgs e)
+		private void stopJobButton_Click(object sender, EventArgs e)
 		{
 			bool flag = !this.HmsrmxKwid();
 			if (flag)
@@ -1074,7 +1081,7 @@ namespace cncbox
 			}
 		}
 
-		private void dskinButton_14_Click(object sender, EventArgs e)
+		private void pauseJobButton_Click(object sender, EventArgs e)
 		{
 			bool flag = !this.HmsrmxKwid();
 			if (flag)
@@ -1084,6 +1091,349 @@ namespace cncbox
 				list.Add("F1000 G91 \r G01 X-" + this.originSettingBox.Text + " \r G90");
 				this.SendCommands(list);
 			}
+		}
+	
+		/// <summary>
+		/// True, with a log line, when a manual machine command must not go out: no port is
+		/// selected or a job is still running.
+		/// </summary>
+		private bool HmsrmxKwid()
+		{
+			if (string.IsNullOrWhiteSpace(this.portComboBox.Text))
+			{
+				this.AddLogMessage("Please Select Port First", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+				return true;
+			}
+			if (this.engravingWorker.IsBusy)
+			{
+				this.AddLogMessage("Carving Work Is Running", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+				return true;
+			}
+			return false;
+		}
+
+		/// <summary>Moves the drawing so that the point (x, y) of it sits on the machine origin.</summary>
+		private void MoveDrawingOrigin(Func<EasySvg, double> x, Func<EasySvg, double> y)
+		{
+			if (this.svgDocument != null)
+			{
+				this.svgDocument.translate(-x(this.svgDocument), -y(this.svgDocument));
+				this.UpdateDrawingInfo();
+			}
+		}
+
+		private void centerOriginRadio_Click(object sender, EventArgs e)
+		{
+			this.MoveDrawingOrigin(d => (d.minX + d.maxX) / 2.0, d => (d.minY + d.maxY) / 2.0);
+		}
+
+		private void leftTopOriginRadio_Click(object sender, EventArgs e)
+		{
+			this.MoveDrawingOrigin(d => d.minX, d => d.maxY);
+		}
+
+		private void rightTopOriginRadio_Click(object sender, EventArgs e)
+		{
+			this.MoveDrawingOrigin(d => d.maxX, d => d.maxY);
+		}
+
+		private void leftDownOriginRadio_Click(object sender, EventArgs e)
+		{
+			this.MoveDrawingOrigin(d => d.minX, d => d.minY);
+		}
+
+		private void rightDownOriginRadio_Click(object sender, EventArgs e)
+		{
+			this.MoveDrawingOrigin(d => d.maxX, d => d.minY);
+		}
+
+		private void SendManualCommands(params string[] commands)
+		{
+			if (!this.HmsrmxKwid())
+			{
+				this.SendCommands(new List<string>(commands));
+			}
+		}
+
+		private void openFileButton_Click(object sender, EventArgs e)
+		{
+			this.SendManualCommands("F1000 G91 \r G01 Y-" + this.originSettingBox.Text + " \r G90");
+		}
+
+		private void startJobButton_Click(object sender, EventArgs e)
+		{
+			this.SendManualCommands("F1000 G91 \r G01 X" + this.originSettingBox.Text + " \r G90");
+		}
+
+		private void connectButton_Click(object sender, EventArgs e)
+		{
+			this.SendManualCommands("G0 X0 Y0");
+		}
+
+		private void disconnectButton_Click(object sender, EventArgs e)
+		{
+			this.SendManualCommands("G92 X0 Y0");
+		}
+
+		private void jogDownButton_Click(object sender, EventArgs e)
+		{
+			this.RefreshSerialPorts();
+		}
+
+		private void jogZUpButton_Click(object sender, EventArgs e)
+		{
+			this.SendManualCommands(this.xOffsetBox.Text);
+		}
+
+		private void jogRightButton_Click(object sender, EventArgs e)
+		{
+			this.logListBox.Items.Clear();
+		}
+
+		private void portScanWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			if (this.portScanner.PortName != "None")
+			{
+				this.portComboBox.Text = this.portScanner.PortName;
+				this.AddLogMessage("Find Machine On " + this.portScanner.PortName, LogMessageLevel.OK, BrushImageKind.Success);
+			}
+			else
+			{
+				this.AddLogMessage("No Machine Found", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+			}
+		}
+
+		private void speedTrackBar_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.speedValueBox.Text = this.speedTrackBar.Value.ToString();
+		}
+
+		private void powerTrackBar_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.powerValueBox.Text = this.powerTrackBar.Value.ToString();
+		}
+
+		private void speedValueBox_TextChanged(object sender, EventArgs e)
+		{
+			this.MoveTrackBar(this.speedTrackBar, this.speedValueBox.Text);
+		}
+
+		private void powerValueBox_TextChanged(object sender, EventArgs e)
+		{
+			this.MoveTrackBar(this.powerTrackBar, this.powerValueBox.Text);
+		}
+
+		private void MoveTrackBar(TrackBar trackBar, string text)
+		{
+			int value;
+			if (int.TryParse(text, out value) && value >= trackBar.Minimum && value <= trackBar.Maximum)
+			{
+				trackBar.Value = value;
+			}
+		}
+
+		/// <summary>
+		/// Sends the GRBL settings: steps per mm ($100/$101), maximum rates ($110/$111), hard
+		/// limits ($21) and the direction invert mask ($3, bit 0 X, bit 1 Y).
+		/// </summary>
+		private void jogLeftButton_Click(object sender, EventArgs e)
+		{
+			List<string> list = new List<string>();
+			string[,] boxes = { { "$100=", this.depthBox.Text }, { "$101=", this.feedRateBox.Text }, { "$110=", this.machineNameBox.Text }, { "$111=", this.logFilterBox.Text } };
+			for (int i = 0; i < boxes.GetLength(0); i++)
+			{
+				if (!string.IsNullOrWhiteSpace(boxes[i, 1]))
+				{
+					list.Add(boxes[i, 0] + boxes[i, 1].Trim());
+				}
+			}
+			list.Add("$21=" + (this.checkBoxOption0.Checked ? 1 : 0));
+			list.Add("$3=" + ((this.checkBoxOption2.Checked ? 1 : 0) | (this.checkBoxOption1.Checked ? 2 : 0)));
+			this.SendManualCommands(list.ToArray());
+		}
+
+		private void zoomInButton_Click(object sender, EventArgs e)
+		{
+			this.SendManualCommands("$RST=$");
+		}
+
+		private void zoomOutButton_Click(object sender, EventArgs e)
+		{
+			string folder = Path.Combine(Application.StartupPath, "Drivers");
+			if (Directory.Exists(folder))
+			{
+				Process.Start(folder);
+			}
+			else
+			{
+				this.AddLogMessage("Drivers Folder Not Found", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+			}
+		}
+
+		private void refreshPortsButton_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.logContextMenu.Show(this.refreshPortsButton, new Point(0, this.refreshPortsButton.Height));
+		}
+
+		private void applyButton_MouseUp(object sender, MouseEventArgs e)
+		{
+			this.pathContextMenu.Show(this.applyButton, new Point(0, this.applyButton.Height));
+		}
+
+		private void selectAllLogItem_Click(object sender, EventArgs e)
+		{
+			new About().Show();
+		}
+
+		private void clearButton_Click(object sender, EventArgs e)
+		{
+			new FeedbackForm().Show();
+		}
+
+		private void copyLogItem_Click(object sender, EventArgs e)
+		{
+			Process.Start("http://www.workshop.example");
+		}
+
+		private void clearLogItem_Click(object sender, EventArgs e)
+		{
+			Process.Start("http://www.workshop.example");
+		}
+
+		private void logOptionsItem_Click(object sender, EventArgs e)
+		{
+			new Update(false);
+		}
+
+		/// <summary>Writes the window's settings back to soft_set, the inverse of LoadSettings.</summary>
+		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			string rctype = this.centerOriginRadio.Checked ? "Centra" : this.leftTopOriginRadio.Checked ? "LeftTop" : this.rightTopOriginRadio.Checked ? "RightTop" : this.leftDownOriginRadio.Checked ? "LeftDown" : this.rightDownOriginRadio.Checked ? "RigthDown" : null;
+			Dictionary<string, string> values = new Dictionary<string, string>
+			{
+				{ "running", this.originSettingBox.Text },
+				{ "laser", this.originModeBox.Text },
+				{ "space", this.yOffsetBox.Text },
+				{ "rctype", rctype },
+				{ "linespace", this.speedTrackBar.Value.ToString() },
+				{ "gcodespace", this.powerTrackBar.Value.ToString() },
+				{ "insert", this.autoStartCheckBox.Checked.ToString() },
+				{ "autocrush", this.logEnabledCheckBox.Checked.ToString() },
+				{ "debug", this.invertAxisCheckBox.Checked.ToString() }
+			};
+			foreach (DataRow row in this.settingsDataTable.Rows)
+			{
+				string value;
+				if (values.TryGetValue(row.Field<string>("parameter"), out value) && value != null)
+				{
+					row["value"] = value;
+				}
+			}
+			this.settingsTable.Update();
+		}
+
+		/// <summary>Fills the picture library list with the pictures of the Favorites folder.</summary>
+		private void loadform()
+		{
+			this.pathListBox.Items.Clear();
+			string folder = Path.Combine(Application.StartupPath, "Favorites");
+			if (Directory.Exists(folder))
+			{
+				foreach (string file in Directory.GetFiles(folder))
+				{
+					string extension = Path.GetExtension(file).ToLower();
+					if (extension == ".jpg" || extension == ".bmp")
+					{
+						this.pathListBox.Items.Add(new DuiLabel { Text = Path.GetFileName(file), Tag = file });
+					}
+				}
+			}
+		}
+
+		private void pathListBox_DoubleClick(object sender, EventArgs e)
+		{
+			DuiBaseControl item = this.pathListBox.SelectedItem as DuiBaseControl;
+			if (item != null)
+			{
+				this.OpenImageConverter((string)item.Tag);
+			}
+		}
+
+		/// <summary>
+		/// Shows the window in the stored language ("CN", "CHT" or "En") by applying MainForm's
+		/// resources again for that culture.
+		/// </summary>
+		private void ApplyStoredSetting(string language)
+		{
+			Dictionary<string, string> cultures = new Dictionary<string, string> { { "CN", "zh-CN" }, { "CHT", "zh-TW" }, { "En", "en" } };
+			string culture;
+			if (language == null || !cultures.TryGetValue(language, out culture))
+			{
+				return;
+			}
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
+			resources.ApplyResources(this, "$this");
+			this.ApplyResourcesTo(resources, this.Controls);
+			foreach (ToolStripItem item in this.logContextMenu.Items.Cast<ToolStripItem>().Concat(this.pathContextMenu.Items.Cast<ToolStripItem>()))
+			{
+				resources.ApplyResources(item, item.Name);
+			}
+		}
+
+		private void ApplyResourcesTo(ComponentResourceManager resources, Control.ControlCollection controls)
+		{
+			foreach (Control control in controls)
+			{
+				resources.ApplyResources(control, control.Name);
+				this.ApplyResourcesTo(resources, control.Controls);
+			}
+		}
+
+		private void SaveLanguage(string language)
+		{
+			this.settingsDataTable.AsEnumerable().First(p => p.Field<string>("parameter") == "baud")["value"] = language;
+			this.settingsTable.Update();
+			this.ApplyStoredSetting(language);
+		}
+
+		private void deletePathItem_Click(object sender, EventArgs e)
+		{
+			this.SaveLanguage("CN");
+		}
+
+		private void movePathUpItem_Click(object sender, EventArgs e)
+		{
+			this.SaveLanguage("CHT");
+		}
+
+		private void movePathDownItem_Click(object sender, EventArgs e)
+		{
+			this.SaveLanguage("En");
+		}
+
+		private void mainTabControl_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void originModeBox_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void yOffsetBox_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void logEnabledCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void autoStartCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void homeButton_Click(object sender, EventArgs e)
+		{
 		}
 	}
 }

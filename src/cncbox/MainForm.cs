@@ -2,9 +2,6 @@ using cncbox.Properties;
 using cncbox.PublicClass;
 using DSkin;
 using DSkin.Controls;
-using DSkin.Core.ColorHelp;
-using DSkin.Core.MouseKeyboardActivityMonitor;
-using DSkin.Core.MouseKeyboardActivityMonitor.WinFormsUI;
 using DSkin.DirectUI;
 using DSkin.Forms;
 using System;
@@ -47,7 +44,7 @@ namespace cncbox
             this.components = null;
             this.InitializeComponent();
             base.MouseWheel += new MouseEventHandler(this.MainForm_MouseWheel);
-            this.portScanner = new SerialPortScanner();
+            this.portScanner = new PortDetector();
             // DetectPort runs on the worker's background thread and must not touch form controls
             // directly.
             this.portScanWorker.DoWork += new DoWorkEventHandler(this.portScanner.DetectPort);
@@ -84,7 +81,7 @@ namespace cncbox
             this.progressBar.Text = "";
             this.mainTabControl.SelectedIndex = 0;
             this.loadform();
-            this.UpdateStatusDisplay();
+            this.UpdateDrawingInfo();
         }
 
         /// <summary>
@@ -98,19 +95,19 @@ namespace cncbox
             // First throws InvalidOperationException if the "soft_set" table has no row with this
             // key, so every key read below must exist in config.db or loading stops there.
             this.originSettingBox.Text = (from p in this.settingsDataTable.AsEnumerable()
-                                          where p.Field<string>("key") == "running"
+                                          where p.Field<string>("parameter") == "running"
                                           select p).First<DataRow>().Field<string>("value");
             this.originModeBox.Text = (from p in this.settingsDataTable.AsEnumerable()
-                                       where p.Field<string>("key") == "laser"
+                                       where p.Field<string>("parameter") == "laser"
                                        select p).First<DataRow>().Field<string>("value");
             this.yOffsetBox.Text = (from p in this.settingsDataTable.AsEnumerable()
-                                    where p.Field<string>("key") == "space"
+                                    where p.Field<string>("parameter") == "space"
                                     select p).First<DataRow>().Field<string>("value");
             // A null value skips the radio selection, and a value matching none of the names below
             // leaves the radios as the designer set them. The comparisons are exact and
             // case-sensitive.
             string str = (from p in this.settingsDataTable.AsEnumerable()
-                          where p.Field<string>("key") == "rctype"
+                          where p.Field<string>("parameter") == "rctype"
                           select p).First<DataRow>().Field<string>("value");
             if (str != null)
             {
@@ -150,17 +147,17 @@ namespace cncbox
             // Convert.ToInt32 returns 0 for a null value and throws FormatException for text that
             // is not a number.
             this.speedTrackBar.Value = Convert.ToInt32((from p in this.settingsDataTable.AsEnumerable()
-                                                        where p.Field<string>("key") == "linespace"
+                                                        where p.Field<string>("parameter") == "linespace"
                                                         select p).First<DataRow>().Field<string>("value"));
             this.speedValueBox.Text = this.speedTrackBar.Value.ToString();
             this.powerTrackBar.Value = Convert.ToInt32((from p in this.settingsDataTable.AsEnumerable()
-                                                        where p.Field<string>("key") == "gcodespace"
+                                                        where p.Field<string>("parameter") == "gcodespace"
                                                         select p).First<DataRow>().Field<string>("value"));
             this.powerValueBox.Text = this.powerTrackBar.Value.ToString();
             // Only the exact text "True", which is what bool.ToString produces, checks the box;
             // "true" or any other value clears it.
             if ((from p in this.settingsDataTable.AsEnumerable()
-                 where p.Field<string>("key") == "insert"
+                 where p.Field<string>("parameter") == "insert"
                  select p).First<DataRow>().Field<string>("value") == "True")
             {
                 this.autoStartCheckBox.Checked = true;
@@ -170,7 +167,7 @@ namespace cncbox
                 this.autoStartCheckBox.Checked = false;
             }
             if ((from p in this.settingsDataTable.AsEnumerable()
-                 where p.Field<string>("key") == "autocrush"
+                 where p.Field<string>("parameter") == "autocrush"
                  select p).First<DataRow>().Field<string>("value") == "True")
             {
                 this.logEnabledCheckBox.Checked = true;
@@ -180,7 +177,7 @@ namespace cncbox
                 this.logEnabledCheckBox.Checked = false;
             }
             if ((from p in this.settingsDataTable.AsEnumerable()
-                 where p.Field<string>("key") == "debug"
+                 where p.Field<string>("parameter") == "debug"
                  select p).First<DataRow>().Field<string>("value") == "True")
             {
                 this.invertAxisCheckBox.Checked = true;
@@ -190,7 +187,7 @@ namespace cncbox
                 this.invertAxisCheckBox.Checked = false;
             }
             this.ApplyStoredSetting((from p in this.settingsDataTable.AsEnumerable()
-                                     where p.Field<string>("key") == "baud"
+                                     where p.Field<string>("parameter") == "baud"
                                      select p).First<DataRow>().Field<string>("value"));
         }
 
@@ -358,7 +355,7 @@ namespace cncbox
 
         private EngravingJob engravingJob;
 
-        private SerialPortScanner portScanner;
+        private PortDetector portScanner;
 
         private string spindleOnCommand;
 
@@ -607,6 +604,8 @@ namespace cncbox
         private DSkinLabel infoLabel;
 
         private DSkinLabel footerLabel;
+
+        private DSkinLabel hintLabel;
 
         private DSkinCheckBox autoStartCheckBox;
 

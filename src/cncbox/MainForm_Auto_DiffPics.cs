@@ -87,7 +87,7 @@ namespace cncbox
             this.pathPanel = new DSkinPanel();
             this.idleBrush = new DSkinTextureBrush();
             this.controlPanel = new DSkinPanel();
-            this.jobProgressBar = new DSkinProgressBar();
+            this.progressBar = new DSkinProgressBar();
             this.homeButton = new DSkinButton();
             this.zeroButton = new DSkinButton();
             this.jogZDownButton = new DSkinButton();
@@ -1172,7 +1172,7 @@ namespace cncbox
             // controlPanel
             // 
             this.controlPanel.BackColor = Color.FromArgb(32, 33, 33);
-            this.controlPanel.Controls.Add(this.jobProgressBar);
+            this.controlPanel.Controls.Add(this.progressBar);
             this.controlPanel.Controls.Add(this.homeButton);
             this.controlPanel.Controls.Add(this.zeroButton);
             this.controlPanel.Controls.Add(this.jogZDownButton);
@@ -1185,16 +1185,16 @@ namespace cncbox
             this.controlPanel.Name = "dSkinPanel2";
             this.controlPanel.RightBottom = (Image)resources.GetObject("dSkinPanel2.RightBottom");
             // 
-            // jobProgressBar
+            // progressBar
             // 
-            resources.ApplyResources(this.jobProgressBar, "ProgressBarTalk");
-            this.jobProgressBar.ForeColor = Color.White;
-            this.jobProgressBar.ForeColors = new Color[] { Color.FromArgb(0, 170, 0) };
-            this.jobProgressBar.ForeColorsAngle = 90f;
-            this.jobProgressBar.Format = "'Complete: '0'%'";
-            this.jobProgressBar.IsDrawText = true;
-            this.jobProgressBar.Name = "ProgressBarTalk";
-            this.jobProgressBar.TextAlign = ContentAlignment.MiddleCenter;
+            resources.ApplyResources(this.progressBar, "ProgressBarTalk");
+            this.progressBar.ForeColor = Color.White;
+            this.progressBar.ForeColors = new Color[] { Color.FromArgb(0, 170, 0) };
+            this.progressBar.ForeColorsAngle = 90f;
+            this.progressBar.Format = "'Complete: '0'%'";
+            this.progressBar.IsDrawText = true;
+            this.progressBar.Name = "ProgressBarTalk";
+            this.progressBar.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // homeButton
             // 

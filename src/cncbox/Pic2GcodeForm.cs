@@ -339,7 +339,10 @@ namespace cncbox
 
         private void Bu_Favorites_Click(object sender, EventArgs e)
         {
-
+            // The picture library in the main window lists this folder.
+            string folder = Path.Combine(Application.StartupPath, "Favorites");
+            Directory.CreateDirectory(folder);
+            File.Copy(pic_Path, Path.Combine(folder, Path.GetFileName(pic_Path)), true);
         }
         public EasySvg SvgResult { get { return ESVG; } }
 

@@ -139,12 +139,12 @@ namespace cncbox
 				bool[,] binary = Potrace.BitMapToBinary(image, 128);
 				ArrayList traceData = new ArrayList();
 				Potrace.potrace_trace(binary, traceData);
-				// Solid mode renders at 1/lineScale times the target size, then OutlineTracer
+				// Solid mode renders at 1/lineScale times the target size, then ContourOptimizer
 				// shrinks it back by lineScale, so a line count of 5 rasterises five times denser.
 				// Example: width 100, 1000px canvas, 5 lines gives 100/1000*5 = 0.5.
 				float drawScale = (float)(targetWidth / (double)Math.Max(image.Height, image.Width) / lineScale);
 				Bitmap traced = this.DrawTrace(traceData, drawScale, image.Width, image.Height) as Bitmap;
-				OutlineTracer tracer = new OutlineTracer(traced);
+				ContourOptimizer tracer = new ContourOptimizer(traced);
 				tracer.Tolerance = 0;
 				tracer.Scale = lineScale;
 				tracer.BuildPaths();

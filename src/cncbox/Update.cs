@@ -9,6 +9,10 @@ using System.Drawing;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
 using System.Resources;
 
 
@@ -52,6 +56,40 @@ namespace cncbox
         }
         private void okButton_Click(object sender, EventArgs e)
         {
+            Process.Start(this.siteUrl);
+            this.Close();
+        }
+
+        /// <summary>
+        /// Compares the running version with the first line of the site's update.txt; a newer one
+        /// shows this dialog with the lines after it. A check started from the menu tells the user
+        /// when the program is up to date or the check failed; at start-up a failure is thrown
+        /// to the caller.
+        /// </summary>
+        private void method_0()
+        {
+            string[] lines;
+            try
+            {
+                this.currentVersion = Assembly.GetExecutingAssembly().GetName().Version;
+                lines = new WebClient().DownloadString(this.siteUrl + "/update.txt").Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                this.latestVersion = new Version(lines[0].Trim());
+            }
+            catch (Exception) when (!this.isAuto)
+            {
+                MessageBox.Show("Update Check Failed");
+                return;
+            }
+            this.updateText = string.Join(Environment.NewLine, lines.Skip(1));
+            if (this.latestVersion > this.currentVersion)
+            {
+                this.changeListBox.Items.AddRange(lines.Skip(1).ToArray());
+                this.ShowDialog();
+            }
+            else if (!this.isAuto)
+            {
+                MessageBox.Show("It Is The Latest Version");
+            }
         }
         protected override void Dispose(bool disposing)
         {
