@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -18,6 +20,7 @@ namespace cncbox.Tests
     internal static class Ui
     {
         private static readonly Control marshal;
+        private static readonly ConcurrentQueue<Exception> errors = new ConcurrentQueue<Exception>();
         private static readonly string pristineConfig;
         public static readonly string DeviceLog = Path.Combine(Environment.GetEnvironmentVariable("STANDINS") ?? "/tmp/cncbox-standins", "device.log");
 
@@ -30,6 +33,8 @@ namespace cncbox.Tests
             Control created = null;
             Thread thread = new Thread(() =>
             {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (sender, e) => errors.Enqueue(e.Exception);
                 created = new Control();
                 created.CreateControl();
                 ready.Set();
@@ -54,6 +59,9 @@ namespace cncbox.Tests
             });
             File.Copy(pristineConfig, "config.db", true);
             File.WriteAllText(DeviceLog, "");
+            while (errors.TryDequeue(out Exception _))
+            {
+            }
         }
 
         public static T Run<T>(Func<T> function) => (T)marshal.Invoke(function);
@@ -68,6 +76,7 @@ namespace cncbox.Tests
             Stopwatch watch = Stopwatch.StartNew();
             while (!Run(condition))
             {
+                Assert.True(errors.IsEmpty, "the program failed: " + string.Join("\n", errors));
                 Assert.True(watch.ElapsedMilliseconds < milliseconds, "timed out waiting for " + what);
                 Thread.Sleep(50);
             }
@@ -88,5 +97,64 @@ namespace cncbox.Tests
         public static void Click(object target, string name) => Call(target, name, new object(), EventArgs.Empty);
 
         public static string[] DeviceLines() => File.ReadAllLines(DeviceLog);
+
+        public static T Control<T>(object form, string name) where T : Control => Run(() => (T)Get(form, name));
+
+        /// <summary>Waits for a dialog of Mono's own (file, font, message box), fills it and presses a button.</summary>
+        public static Form Answer(string title, Action<Form> fill, string button)
+        {
+            WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.Text == title), "the " + title + " dialog");
+            Form dialog = Run(() => Application.OpenForms.Cast<Form>().Last(f => f.Visible && f.Text == title));
+            Run(() =>
+            {
+                fill?.Invoke(dialog);
+                dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+            return dialog;
+        }
+    }
+
+    /// <summary>The main window as a user drives it.</summary>
+    internal static class App
+    {
+        public static MainForm Start()
+        {
+            Ui.Reset();
+            MainForm form = Ui.Run(() => { MainForm f = new MainForm(); f.Show(); return f; });
+            Ui.WaitFor(() => ((Control)Ui.Get(form, "portComboBox")).Text == "/dev/ttyUSB9", "the machine's port");
+            File.WriteAllText(Ui.DeviceLog, "");
+            return form;
+        }
+
+        public static string[] Log(MainForm form) =>
+            Ui.Run(() => ((ListBox)Ui.Get(form, "logListBox")).Items.Cast<object>().Select(i => i.ToString()).ToArray());
+
+        public static cncbox.PublicClass.EasySvg Drawing(MainForm form) => Ui.Run(() => (cncbox.PublicClass.EasySvg)Ui.Get(form, "svgDocument"));
+
+        /// <summary>Clicks a handler that talks to the machine and waits until its job is done.</summary>
+        public static void Send(MainForm form, string handler)
+        {
+            Ui.Run(() => Ui.Click(form, handler));
+            Ui.WaitFor(() => !((BackgroundWorker)Ui.Get(form, "engravingWorker")).IsBusy, "the machine job");
+        }
+
+        /// <summary>Makes a drawing in the text dialog; a font dialog is answered with OK.</summary>
+        public static void MakeText(MainForm form, string mode, string text, bool fontDialog = false)
+        {
+            File.Copy("/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf", "DSkin.Desig.dll", true);
+            Ui.Start(() => Ui.Click(form, "zeroButton_Click"));
+            Text2GcodeForm dialog = Ui.Open<Text2GcodeForm>();
+            Ui.Run(() =>
+            {
+                ((RadioButton)Ui.Get(dialog, mode)).Checked = true;
+                ((Control)Ui.Get(dialog, "TextB_Main")).Text = text;
+            });
+            Ui.Start(() => Ui.Click(dialog, "Bu_CreateG_Click"));
+            if (fontDialog)
+            {
+                Ui.Answer("Font", null, "OK");
+            }
+            Ui.WaitFor(() => !dialog.Visible, "the text dialog to close");
+        }
     }
 }

@@ -739,6 +739,7 @@ namespace cncbox
 				if (flag2)
 				{
 					this.svgDocument.Refresh();
+					this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
 					this.svgDocument.InvertY();
 					double num = Convert.ToDouble(this.svgDocument.SizeWidth);
 					// The ratio SizeWidth / maxX is passed to scale, for example 50 / 200 = 0.25.
@@ -760,6 +761,7 @@ namespace cncbox
 			if (flag)
 			{
 				this.svgDocument = text2GcodeForm.CurrentSvg;
+				this.svgDocument.Refresh();
 				this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
 				double num = double.Parse(this.svgDocument.SizeWidth.ToString());
 				this.svgDocument.scale(num / this.svgDocument.maxX);

@@ -24,7 +24,9 @@ namespace cncbox
         {
             fontCollection = new PrivateFontCollection();
             fontCollection.AddFontFile(fontPath.Replace('\\', Path.DirectorySeparatorChar));
-            fontFamily = fontCollection.Families[0];
+            // libgdiplus (Mono) draws no glyphs from a private collection's family, so the loaded
+            // font is used through the installed family of the same name.
+            fontFamily = new FontFamily(fontCollection.Families[0].Name);
         }
 
         public String2EasyCode(FontFamily fontFamily)
