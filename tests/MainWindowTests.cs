@@ -34,12 +34,14 @@ namespace cncbox.Tests
             Assert.Equal(500, Ui.Run(() => Ui.Control<TrackBar>(form, "speedTrackBar").Value));
         }
 
-        [Fact]
-        public void StartSendsEveryLineOfTheDrawingAndCompletes()
+        [Theory]
+        [InlineData("RadioBu_OneLine", false, "BuildPathGcode")]
+        [InlineData("RadioBu_Point", true, "BuildSpotGcode")]
+        public void StartSendsEveryLineOfTheDrawingAndCompletes(string mode, bool fontDialog, string builder)
         {
             MainForm form = App.Start();
-            App.MakeText(form, "RadioBu_OneLine", "Hi");
-            string[] expected = Gcode(form, "BuildPathGcode");
+            App.MakeText(form, mode, "Hi", fontDialog);
+            string[] expected = Gcode(form, builder);
             int highest = 0;
             Ui.Run(() => ((BackgroundWorker)Ui.Get(form, "engravingWorker")).ProgressChanged += (s, e) => highest = Math.Max(highest, Ui.Control<ProgressBar>(form, "progressBar").Value));
             StartJob(form);

@@ -105,7 +105,7 @@ namespace cncbox.Tests
         {
             WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.Text == title), "the " + title + " dialog");
             Form dialog = Run(() => Application.OpenForms.Cast<Form>().Last(f => f.Visible && f.Text == title));
-            Run(() =>
+            Start(() =>
             {
                 fill?.Invoke(dialog);
                 dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();

@@ -23,12 +23,16 @@ namespace cncbox
         public List<Easycode> svg2code()
         {
             List<Easycode> list = new List<Easycode>();
-            foreach (SvgPathBasedElement element in svgDoc.Document.Descendants().OfType<SvgPathBasedElement>())
+            // Without a renderer the Svg package widens shapes by half their stroke.
+            using (ISvgRenderer renderer = SvgRenderer.FromImage(new Bitmap(1, 1)))
             {
-                GraphicsPath path = element.Path(null);
-                if (path != null && path.PointCount > 0)
+                foreach (SvgPathBasedElement element in svgDoc.Document.Descendants().OfType<SvgPathBasedElement>())
                 {
-                    list.AddRange(FromPath((GraphicsPath)path.Clone(), true));
+                    GraphicsPath path = element.Path(renderer);
+                    if (path != null && path.PointCount > 0)
+                    {
+                        list.AddRange(FromPath((GraphicsPath)path.Clone(), true));
+                    }
                 }
             }
             return list;

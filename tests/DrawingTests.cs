@@ -1,0 +1,156 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using cncbox.PublicClass;
+using Xunit;
+
+namespace cncbox.Tests
+{
+    public class DrawingTests
+    {
+        /// <summary>A white picture with a black ring: an outer edge and a hole.</summary>
+        private static string MakePicture(string name, ImageFormat format)
+        {
+            using (Bitmap bitmap = new Bitmap(60, 40))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.White);
+                graphics.FillRectangle(Brushes.Black, 5, 2, 40, 30);
+                graphics.FillRectangle(Brushes.White, 15, 12, 20, 10);
+                bitmap.Save(Path.GetFullPath(name), format);
+            }
+            return Path.GetFullPath(name);
+        }
+
+        private static void AssertWidth(MainForm form, double width)
+        {
+            EasySvg drawing = App.Drawing(form);
+            Assert.Equal(width, drawing.maxX - drawing.minX, 3);
+            Assert.Equal(0, drawing.minX + drawing.maxX, 3);
+            Assert.StartsWith("X Axis " + (-width / 2).ToString("F2"), Ui.Control<Control>(form, "speedLabel").Text);
+        }
+
+        [Fact]
+        public void OpeningAnSvgCentresItsDrawing()
+        {
+            MainForm form = App.Start();
+            Ui.Start(() => Ui.Click(form, "jogZDownButton_Click"));
+            // The file goes into the folder the dialog shows, and is picked there by name.
+            Ui.Answer("Open", dialog =>
+            {
+                string folder = (string)Ui.Get(dialog.Controls.OfType<ListView>().First(), "currentFolder");
+                File.WriteAllText(Path.Combine(folder, "box.svg"), "<svg xmlns=\"http://www.w3.org/2000/svg\"><rect x=\"10\" y=\"20\" width=\"40\" height=\"30\"/><circle cx=\"30\" cy=\"35\" r=\"5\"/></svg>");
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = "box.svg";
+            }, "Open");
+            Ui.WaitFor(() => App.Drawing(form) != null, "the drawing");
+            AssertWidth(form, 40);
+            Assert.Equal("Y Axis :-15.00-15.00", Ui.Control<Control>(form, "progressLabel").Text);
+        }
+
+        [Theory]
+        [InlineData("RadioBu_ShiXin", "RadioBu_ZheXian", false, ".bmp")]
+        [InlineData("RadioBu_ShiXin", "RadioBu_ZhuHang", false, ".jpg")]
+        [InlineData("RadioBu_LunKuo", null, false, ".bmp")]
+        [InlineData("RadioBu_HuiDu", null, true, ".jpg")]
+        [InlineData("RadioBu_ZhuDian", null, true, ".bmp")]
+        public void PictureDialogMakesADrawingOfTheSetWidth(string mode, string solidWay, bool spots, string extension)
+        {
+            string picture = MakePicture("ring" + extension, extension == ".jpg" ? ImageFormat.Jpeg : ImageFormat.Bmp);
+            MainForm form = App.Start();
+            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
+            Pic2GcodeForm dialog = Ui.Open<Pic2GcodeForm>();
+            Ui.Run(() =>
+            {
+                ((RadioButton)Ui.Get(dialog, mode)).Checked = true;
+                if (solidWay != null)
+                {
+                    ((RadioButton)Ui.Get(dialog, solidWay)).Checked = true;
+                }
+                Ui.Click(dialog, "Bu_Go_Click");
+            });
+            Ui.WaitFor(() => !dialog.Visible, "the picture dialog to close");
+            AssertWidth(form, 50);
+            Assert.Equal(spots, App.Drawing(form).IsSpot);
+            if (mode == "RadioBu_LunKuo")
+            {
+                Assert.Equal(2, App.Drawing(form).Paths.Count(p => p.Command == "M"));
+            }
+            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
+            dialog = Ui.Open<Pic2GcodeForm>();
+            Assert.True(Ui.Run(() => ((RadioButton)Ui.Get(dialog, mode)).Checked));
+        }
+
+        [Fact]
+        public void PictureDialogFlipsInvertsAndThresholds()
+        {
+            string picture = MakePicture("edit.bmp", ImageFormat.Bmp);
+            MainForm form = App.Start();
+            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
+            Pic2GcodeForm dialog = Ui.Open<Pic2GcodeForm>();
+            Func<int, int, Color> pixel = (x, y) => Ui.Run(() => ((Bitmap)Ui.Control<PictureBox>(dialog, "pic_mainShow").Image).GetPixel(x, y));
+            Assert.Equal(255, pixel(50, 20).R);
+            Ui.Run(() => Ui.Click(dialog, "dskinButton3_Click"));
+            Assert.Equal(0, pixel(50, 20).R);
+            Assert.Equal(255, pixel(50, 36).R);
+            Ui.Run(() => Ui.Click(dialog, "dskinButton2_Click"));
+            Assert.Equal(0, pixel(50, 36).R);
+            Ui.Run(() => Ui.Click(dialog, "dskinButton1_Click"));
+            Assert.Equal(255, pixel(50, 36).R);
+            Ui.Run(() => Ui.Control<TrackBar>(dialog, "TrackBar_BrakeValue").Value = 255);
+            Assert.Equal(0, pixel(50, 20).R);
+        }
+
+        [Fact]
+        public void FavoritesShowInTheLibraryAndOpenOnDoubleClick()
+        {
+            string picture = MakePicture("liked.bmp", ImageFormat.Bmp);
+            MainForm form = App.Start();
+            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
+            Pic2GcodeForm dialog = Ui.Open<Pic2GcodeForm>();
+            Ui.Run(() =>
+            {
+                Ui.Click(dialog, "Bu_Favorites_Click");
+                dialog.Close();
+            });
+            ListBox library = Ui.Control<ListBox>(form, "pathListBox");
+            Ui.WaitFor(() => library.Items.Cast<object>().Any(i => i.ToString() == "liked.bmp"), "the library entry");
+            Ui.Run(() => library.SelectedIndex = library.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "liked.bmp"));
+            Ui.Start(() => Ui.Click(form, "pathListBox_DoubleClick"));
+            dialog = Ui.Open<Pic2GcodeForm>();
+            Assert.Equal(Path.Combine(Application.StartupPath, "Favorites", "liked.bmp"), Ui.Get(dialog, "pic_Path"));
+        }
+
+        [Theory]
+        [InlineData("RadioBu_OneLine", false, false)]
+        [InlineData("RadioBu_Outline", true, false)]
+        [InlineData("RadioBu_Solid", false, false)]
+        [InlineData("RadioBu_Point", true, true)]
+        public void TextDialogMakesADrawingOfTheSetWidth(string mode, bool fontDialog, bool spots)
+        {
+            MainForm form = App.Start();
+            App.MakeText(form, mode, "Two words", fontDialog);
+            AssertWidth(form, 50);
+            Assert.Equal(spots, App.Drawing(form).IsSpot);
+            Ui.Start(() => Ui.Click(form, "zeroButton_Click"));
+            Text2GcodeForm dialog = Ui.Open<Text2GcodeForm>();
+            Assert.Equal("Two words", Ui.Control<Control>(dialog, "TextB_Main").Text);
+            Assert.True(Ui.Run(() => ((RadioButton)Ui.Get(dialog, mode)).Checked));
+        }
+
+        [Fact]
+        public void EmptyTextBuildsNothing()
+        {
+            MainForm form = App.Start();
+            Ui.Start(() => Ui.Click(form, "zeroButton_Click"));
+            Text2GcodeForm dialog = Ui.Open<Text2GcodeForm>();
+            Ui.Run(() => Ui.Control<Control>(dialog, "TextB_Main").Text = " ");
+            Ui.Start(() => Ui.Click(dialog, "Bu_CreateG_Click"));
+            Form message = Ui.Answer("", null, "OK");
+            Assert.Equal("Pleas Enter Text In The Left", Ui.Get(message, "msgbox_text"));
+            Assert.Null(dialog.CurrentSvg);
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using cncbox.PublicClass;
+using Xunit;
+
+namespace cncbox.Tests
+{
+    public class RulesTests
+    {
+        [Fact]
+        public void DotTracerSamplesLineNumDotsPerMillimetreInAZigZag()
+        {
+            Bitmap black = new Bitmap(10, 10);
+            using (Graphics graphics = Graphics.FromImage(black))
+            {
+                graphics.Clear(Color.Black);
+            }
+            BitmapTracer tracer = new BitmapTracer { LineNum = 2, Width = 2 };
+            tracer.GetBitmap(black);
+            Easycode[] spots = tracer.GetEasycodes().ToArray();
+            Assert.Equal(16, spots.Length);
+            Assert.All(spots, s => Assert.Equal("M", s.Command));
+            Assert.Equal(new[] { 0, 0.5, 1, 1.5, 1.5, 1, 0.5, 0 }, spots.Take(8).Select(s => s.X));
+            Assert.Equal(1.5, spots.Last().Y);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void OneLineFontLeavesFiguresOpen(bool oneLine)
+        {
+            Easycode[] points = new String2EasyCode(new FontFamily("DejaVu Sans")) { OneLineFont = oneLine }.ToPath("L", 50f, new Point(0, 0)).ToArray();
+            Assert.Equal("M", points[0].Command);
+            Assert.Equal(!oneLine, points.Last().X == points[0].X && points.Last().Y == points[0].Y);
+        }
+
+        [Fact]
+        public void AJobOnAPortThatCannotOpenEndsWithItsError()
+        {
+            EngravingJob job = new EngravingJob();
+            job.method_0("/dev/ttyNoSuchPort");
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+            worker.DoWork += job.Run;
+            System.Exception error = null;
+            System.Threading.ManualResetEvent done = new System.Threading.ManualResetEvent(false);
+            worker.RunWorkerCompleted += (s, e) => { error = e.Error; done.Set(); };
+            worker.RunWorkerAsync(new[] { "G0 X0 Y0" });
+            Assert.True(done.WaitOne(10000));
+            Assert.IsAssignableFrom<IOException>(error);
+        }
+    }
+}
