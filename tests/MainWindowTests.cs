@@ -174,5 +174,24 @@ namespace cncbox.Tests
             Ui.Run(() => Ui.Click(form, "movePathDownItem_Click"));
             Assert.Equal("Open File", Ui.Control<Control>(form, "jogZDownButton").Text);
         }
+    
+        [Fact]
+        public void PowerBoxesAndSlidersFollowEachOther()
+        {
+            MainForm form = App.Start();
+            TrackBar power = Ui.Control<TrackBar>(form, "speedTrackBar");
+            Ui.Run(() => Ui.Control<Control>(form, "speedValueBox").Text = "300");
+            Assert.Equal(300, Ui.Run(() => power.Value));
+            Ui.Run(() => Ui.Control<Control>(form, "speedValueBox").Text = "5000");
+            Assert.Equal(300, Ui.Run(() => power.Value));
+            Ui.Run(() =>
+            {
+                power.Value = 700;
+                Ui.Call(form, "speedTrackBar_MouseUp", power, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            });
+            Assert.Equal("700", Ui.Control<Control>(form, "speedValueBox").Text);
+            Ui.Run(() => Ui.Click(form, "zoomOutButton_Click"));
+            Assert.Contains("Drivers Folder Not Found", App.Log(form).Last());
+        }
     }
 }

@@ -9,7 +9,6 @@ using System.Drawing;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
