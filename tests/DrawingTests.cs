@@ -25,6 +25,12 @@ namespace cncbox.Tests
             return Path.GetFullPath(name);
         }
 
+        private static Pic2GcodeForm OpenPicture(MainForm form, string picture)
+        {
+            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
+            return Ui.Open<Pic2GcodeForm>();
+        }
+
         private static void AssertWidth(MainForm form, double width)
         {
             EasySvg drawing = App.Drawing(form);
@@ -60,8 +66,7 @@ namespace cncbox.Tests
         {
             string picture = MakePicture("ring" + extension, extension == ".jpg" ? ImageFormat.Jpeg : ImageFormat.Bmp);
             MainForm form = App.Start();
-            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
-            Pic2GcodeForm dialog = Ui.Open<Pic2GcodeForm>();
+            Pic2GcodeForm dialog = OpenPicture(form, picture);
             Ui.Run(() =>
             {
                 ((RadioButton)Ui.Get(dialog, mode)).Checked = true;
@@ -78,8 +83,7 @@ namespace cncbox.Tests
             {
                 Assert.Equal(2, App.Drawing(form).Paths.Count(p => p.Command == "M"));
             }
-            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
-            dialog = Ui.Open<Pic2GcodeForm>();
+            dialog = OpenPicture(form, picture);
             Assert.True(Ui.Run(() => ((RadioButton)Ui.Get(dialog, mode)).Checked));
         }
 
@@ -88,8 +92,7 @@ namespace cncbox.Tests
         {
             string picture = MakePicture("edit.bmp", ImageFormat.Bmp);
             MainForm form = App.Start();
-            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
-            Pic2GcodeForm dialog = Ui.Open<Pic2GcodeForm>();
+            Pic2GcodeForm dialog = OpenPicture(form, picture);
             Func<int, int, Color> pixel = (x, y) => Ui.Run(() => ((Bitmap)Ui.Control<PictureBox>(dialog, "pic_mainShow").Image).GetPixel(x, y));
             Assert.Equal(255, pixel(50, 20).R);
             Ui.Run(() => Ui.Click(dialog, "dskinButton3_Click"));
@@ -108,8 +111,7 @@ namespace cncbox.Tests
         {
             string picture = MakePicture("liked.bmp", ImageFormat.Bmp);
             MainForm form = App.Start();
-            Ui.Start(() => Ui.Call(form, "OpenImageConverter", picture));
-            Pic2GcodeForm dialog = Ui.Open<Pic2GcodeForm>();
+            Pic2GcodeForm dialog = OpenPicture(form, picture);
             Ui.Run(() =>
             {
                 Ui.Click(dialog, "Bu_Favorites_Click");

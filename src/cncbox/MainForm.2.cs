@@ -1338,10 +1338,9 @@ namespace cncbox
 		private void loadform()
 		{
 			this.pathListBox.Items.Clear();
-			string folder = Path.Combine(Application.StartupPath, "Favorites");
-			if (Directory.Exists(folder))
+			if (Directory.Exists(Pic2GcodeForm.FavoritesFolder))
 			{
-				foreach (string file in Directory.GetFiles(folder))
+				foreach (string file in Directory.GetFiles(Pic2GcodeForm.FavoritesFolder))
 				{
 					string extension = Path.GetExtension(file).ToLower();
 					if (extension == ".jpg" || extension == ".bmp")

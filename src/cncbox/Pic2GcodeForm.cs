@@ -337,12 +337,13 @@ namespace cncbox
 
 
 
+        // The picture library in the main window lists this folder.
+        internal static string FavoritesFolder => Path.Combine(Application.StartupPath, "Favorites");
+
         private void Bu_Favorites_Click(object sender, EventArgs e)
         {
-            // The picture library in the main window lists this folder.
-            string folder = Path.Combine(Application.StartupPath, "Favorites");
-            Directory.CreateDirectory(folder);
-            File.Copy(pic_Path, Path.Combine(folder, Path.GetFileName(pic_Path)), true);
+            Directory.CreateDirectory(FavoritesFolder);
+            File.Copy(pic_Path, Path.Combine(FavoritesFolder, Path.GetFileName(pic_Path)), true);
         }
         public EasySvg SvgResult { get { return ESVG; } }
 
