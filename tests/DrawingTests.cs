@@ -11,18 +11,23 @@ namespace cncbox.Tests
 {
     public class DrawingTests
     {
-        /// <summary>A white picture with a black ring: an outer edge and a hole.</summary>
+        /// <summary>
+        /// A white picture with a black ring: an outer edge and a hole. The pictures get a folder
+        /// of their own: Mono's file dialog deadlocks when Open is pressed while it still makes
+        /// thumbnails of pictures in the folder it shows.
+        /// </summary>
         private static string MakePicture(string name, ImageFormat format)
         {
+            string path = Path.Combine(Directory.CreateDirectory("pictures").FullName, name);
             using (Bitmap bitmap = new Bitmap(60, 40))
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 graphics.Clear(Color.White);
                 graphics.FillRectangle(Brushes.Black, 5, 2, 40, 30);
                 graphics.FillRectangle(Brushes.White, 15, 12, 20, 10);
-                bitmap.Save(Path.GetFullPath(name), format);
+                bitmap.Save(path, format);
             }
-            return Path.GetFullPath(name);
+            return path;
         }
 
         private static Pic2GcodeForm OpenPicture(MainForm form, string picture)

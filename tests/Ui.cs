@@ -22,6 +22,7 @@ namespace cncbox.Tests
         private static readonly Control marshal;
         private static readonly ConcurrentQueue<Exception> errors = new ConcurrentQueue<Exception>();
         private static readonly string pristineConfig;
+        private static int running;
         public static readonly string DeviceLog = Path.Combine(Environment.GetEnvironmentVariable("STANDINS") ?? "/tmp/cncbox-standins", "device.log");
 
         static Ui()
@@ -47,16 +48,21 @@ namespace cncbox.Tests
             marshal = created;
         }
 
-        /// <summary>Fresh settings, no open windows and an empty device log.</summary>
+        /// <summary>
+        /// Fresh settings, no open windows and an empty device log. The windows are hidden first,
+        /// which ends a dialog's modal loop (a disposed one would run on, and Mono makes later
+        /// drop-down menus children of its dialog), and disposed once every started action has
+        /// returned.
+        /// </summary>
         public static void Reset()
         {
-            Run(() =>
+            Run(() => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Hide()));
+            Stopwatch watch = Stopwatch.StartNew();
+            while (Run(() => running) > 0 && watch.ElapsedMilliseconds < 30000)
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    form.Dispose();
-                }
-            });
+                Thread.Sleep(50);
+            }
+            Run(() => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Dispose()));
             File.Copy(pristineConfig, "config.db", true);
             File.WriteAllText(DeviceLog, "");
             while (errors.TryDequeue(out Exception _))
@@ -69,7 +75,21 @@ namespace cncbox.Tests
         public static void Run(Action action) => marshal.Invoke(action);
 
         /// <summary>Starts an action that may open a modal dialog, without waiting for it.</summary>
-        public static void Start(Action action) => marshal.BeginInvoke(action);
+        public static void Start(Action action)
+        {
+            Interlocked.Increment(ref running);
+            marshal.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    Interlocked.Decrement(ref running);
+                }
+            }));
+        }
 
         public static void WaitFor(Func<bool> condition, string what, int milliseconds = 30000)
         {
