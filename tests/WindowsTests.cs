@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,6 +35,30 @@ namespace cncbox.Tests
             finally
             {
                 File.WriteAllText(site, served);
+            }
+        }
+
+        [Fact]
+        public void WebsiteAndDriversGoToTheDesktopsOpener()
+        {
+            string opened = Path.GetFullPath("opened.txt");
+            File.WriteAllText("record-opened.sh", "echo \"$1\" >> \"" + opened + "\"\n");
+            File.Delete(opened);
+            Environment.SetEnvironmentVariable("BROWSER", "sh " + Path.GetFullPath("record-opened.sh"));
+            string drivers = Path.Combine(Application.StartupPath, "Drivers");
+            MainForm form = App.Start();
+            try
+            {
+                Directory.CreateDirectory(drivers);
+                Ui.Run(() => Ui.Click(form, "copyLogItem_Click"));
+                Ui.Run(() => Ui.Click(form, "zoomOutButton_Click"));
+                Ui.WaitFor(() => File.Exists(opened) && File.ReadAllLines(opened).Length == 2, "the opener");
+                Assert.Equal(new[] { drivers, "http://www.workshop.example" }, File.ReadAllLines(opened).OrderBy(line => line, StringComparer.Ordinal));
+                Assert.True(Ui.Run(() => form.Visible));
+            }
+            finally
+            {
+                Directory.Delete(drivers);
             }
         }
 

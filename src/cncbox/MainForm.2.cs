@@ -1264,7 +1264,7 @@ namespace cncbox
 			string folder = Path.Combine(Application.StartupPath, "Drivers");
 			if (Directory.Exists(folder))
 			{
-				Process.Start(folder);
+				Program.OpenWithDesktop(folder);
 			}
 			else
 			{
@@ -1294,12 +1294,12 @@ namespace cncbox
 
 		private void copyLogItem_Click(object sender, EventArgs e)
 		{
-			Process.Start("http://www.workshop.example");
+			Program.OpenWithDesktop("http://www.workshop.example");
 		}
 
 		private void clearLogItem_Click(object sender, EventArgs e)
 		{
-			Process.Start("http://www.workshop.example");
+			Program.OpenWithDesktop("http://www.workshop.example");
 		}
 
 		private void logOptionsItem_Click(object sender, EventArgs e)

@@ -55,7 +55,7 @@ namespace cncbox
         }
         private void okButton_Click(object sender, EventArgs e)
         {
-            Process.Start(this.siteUrl);
+            Program.OpenWithDesktop(this.siteUrl);
             this.Close();
         }
 
