@@ -95,6 +95,21 @@ namespace cncbox.Tests
         }
 
         [Fact]
+        public void TypedFeedRateOutlastsAnOriginChange()
+        {
+            MainForm form = App.Start();
+            App.MakeText(form, "RadioBu_OneLine", "F");
+            Ui.Run(() =>
+            {
+                Ui.Control<Control>(form, "originModeBox").Text = "700";
+                Ui.Click(form, "leftTopOriginRadio_Click");
+            });
+            StartJob(form);
+            WaitForEnd(form);
+            Assert.Equal("G1 X0 Y0 F700", Ui.DeviceLines()[0]);
+        }
+
+        [Fact]
         public void NothingGoesOutWithoutADrawingOrAPort()
         {
             MainForm form = App.Start();

@@ -1417,12 +1417,24 @@ namespace cncbox
 		{
 		}
 
+		/// <summary>What the user types as the feed rate goes back into the drawing's Speed.</summary>
 		private void originModeBox_TextChanged(object sender, EventArgs e)
 		{
+			int value;
+			if (this.svgDocument != null && int.TryParse(this.originModeBox.Text, out value))
+			{
+				this.svgDocument.Speed = value;
+			}
 		}
 
+		/// <summary>What the user types as the spot time goes back into the drawing's CarvingTime.</summary>
 		private void yOffsetBox_TextChanged(object sender, EventArgs e)
 		{
+			int value;
+			if (this.svgDocument != null && int.TryParse(this.yOffsetBox.Text, out value))
+			{
+				this.svgDocument.CarvingTime = value;
+			}
 		}
 
 		private void logEnabledCheckBox_CheckedChanged(object sender, EventArgs e)
