@@ -44,21 +44,36 @@ namespace cncbox.Tests
             Assert.StartsWith("X Axis " + (-width / 2).ToString("F2"), Ui.Control<Control>(form, "speedLabel").Text);
         }
 
+        // Presses a button that opens a file dialog; the file goes into the folder the dialog
+        // shows, and is picked there by name.
+        private static void OpenThroughDialog(MainForm form, string handler, string name, string content)
+        {
+            Ui.Start(() => Ui.Click(form, handler));
+            Ui.Answer("Open", dialog =>
+            {
+                string folder = (string)Ui.Get(dialog.Controls.OfType<ListView>().First(), "currentFolder");
+                File.WriteAllText(Path.Combine(folder, name), content);
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
+            }, "Open");
+            Ui.WaitFor(() => App.Drawing(form) != null, "the drawing");
+        }
+
         [Fact]
         public void OpeningAnSvgCentresItsDrawing()
         {
             MainForm form = App.Start();
-            Ui.Start(() => Ui.Click(form, "jogZDownButton_Click"));
-            // The file goes into the folder the dialog shows, and is picked there by name.
-            Ui.Answer("Open", dialog =>
-            {
-                string folder = (string)Ui.Get(dialog.Controls.OfType<ListView>().First(), "currentFolder");
-                File.WriteAllText(Path.Combine(folder, "box.svg"), "<svg xmlns=\"http://www.w3.org/2000/svg\"><rect x=\"10\" y=\"20\" width=\"40\" height=\"30\"/><circle cx=\"30\" cy=\"35\" r=\"5\"/></svg>");
-                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = "box.svg";
-            }, "Open");
-            Ui.WaitFor(() => App.Drawing(form) != null, "the drawing");
+            OpenThroughDialog(form, "jogZDownButton_Click", "box.svg", "<svg xmlns=\"http://www.w3.org/2000/svg\"><rect x=\"10\" y=\"20\" width=\"40\" height=\"30\"/><circle cx=\"30\" cy=\"35\" r=\"5\"/></svg>");
             AssertWidth(form, 40);
             Assert.Equal("Y Axis :-15.00-15.00", Ui.Control<Control>(form, "progressLabel").Text);
+        }
+
+        [Fact]
+        public void OpeningGcodeCentresItsMovesAndCuts()
+        {
+            MainForm form = App.Start();
+            OpenThroughDialog(form, "homeButton_Click", "path.nc", "G21\nG0 X10 Y10\nG1 X30 F500\nG01 Y20\nM5\n");
+            Assert.Equal("X Axis -10.00-10.00", Ui.Control<Control>(form, "speedLabel").Text);
+            Assert.Equal("Y Axis :-5.00-5.00", Ui.Control<Control>(form, "progressLabel").Text);
         }
 
         [Theory]

@@ -1447,6 +1447,48 @@ namespace cncbox
 
 		private void homeButton_Click(object sender, EventArgs e)
 		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = "Gcode Files|*.nc;*.gcode";
+			bool flag = openFileDialog.ShowDialog() == DialogResult.OK;
+			if (flag)
+			{
+				this.AddLogMessage("Load Gcode" + openFileDialog.SafeFileName, LogMessageLevel.MsgNormal, BrushImageKind.Warrning);
+				List<Easycode> list = new List<Easycode>();
+				double x = 0.0;
+				double y = 0.0;
+				foreach (string line in File.ReadAllLines(openFileDialog.FileName))
+				{
+					string[] words = line.Trim().ToUpper().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+					bool isMove = words.Length > 0 && (words[0] == "G0" || words[0] == "G00");
+					bool isCut = words.Length > 0 && (words[0] == "G1" || words[0] == "G01");
+					if (isMove || isCut)
+					{
+						foreach (string word in words)
+						{
+							if (word[0] == 'X')
+							{
+								x = double.Parse(word.Substring(1), CultureInfo.InvariantCulture);
+							}
+							if (word[0] == 'Y')
+							{
+								y = double.Parse(word.Substring(1), CultureInfo.InvariantCulture);
+							}
+						}
+						list.Add(new Easycode(isMove ? "M" : "L", x, y));
+					}
+				}
+				bool flag2 = list.Count > 0;
+				if (flag2)
+				{
+					this.svgDocument = new EasySvg(list);
+					this.svgDocument.Refresh();
+					this.centerOriginRadio_Click(new object(), new EventArgs());
+				}
+				else
+				{
+					this.AddLogMessage("No Data Generate", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+				}
+			}
 		}
 	}
 }
