@@ -86,6 +86,8 @@ namespace cncbox.Tests
         {
             string picture = MakePicture("ring" + extension, extension == ".jpg" ? ImageFormat.Jpeg : ImageFormat.Bmp);
             MainForm form = App.Start();
+            // The dots mode enlarges this small picture from its worker; a call across threads fails.
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
             Pic2GcodeForm dialog = OpenPicture(form, picture);
             Ui.Run(() =>
             {
@@ -124,6 +126,46 @@ namespace cncbox.Tests
             Assert.Equal(255, pixel(50, 36).R);
             Ui.Run(() => Ui.Control<TrackBar>(dialog, "TrackBar_BrakeValue").Value = 255);
             Assert.Equal(0, pixel(50, 20).R);
+            Control width = Ui.Control<Control>(dialog, "TextB_W");
+            Ui.Run(() =>
+            {
+                width.Focus();
+                width.Text = "";
+                width.Text = "60";
+            });
+            Assert.Equal("40.00", Ui.Control<Control>(dialog, "TextB_H").Text);
+            Ui.Start(() => Ui.Click(dialog, "Bu_openFile_Click"));
+            Form open = Ui.Answer("Open", null, "Cancel");
+            Assert.DoesNotContain(Ui.Run(() => open.Controls.OfType<ComboBox>().SelectMany(c => c.Items.Cast<object>()).ToArray()), item => item.ToString().Contains("SVG"));
+        }
+
+        // Every mode reads the line count; text that is no number is shown, and the drawing made
+        // before stays.
+        [Theory]
+        [InlineData("RadioBu_HuiDu", null)]
+        [InlineData("RadioBu_ShiXin", "RadioBu_ZheXian")]
+        [InlineData("RadioBu_ShiXin", "RadioBu_ZhuHang")]
+        [InlineData("RadioBu_ZhuDian", null)]
+        public void AFailedPictureRunKeepsTheDrawing(string mode, string solidWay)
+        {
+            string picture = MakePicture("failed.bmp", ImageFormat.Bmp);
+            MainForm form = App.Start();
+            App.MakeText(form, "RadioBu_OneLine", "I");
+            EasySvg before = App.Drawing(form);
+            Pic2GcodeForm dialog = OpenPicture(form, picture);
+            Ui.Run(() =>
+            {
+                ((RadioButton)Ui.Get(dialog, mode)).Checked = true;
+                if (solidWay != null)
+                {
+                    ((RadioButton)Ui.Get(dialog, solidWay)).Checked = true;
+                }
+                Ui.Control<Control>(dialog, "ComboB_lineNum").Text = "many";
+            });
+            Ui.Start(() => Ui.Click(dialog, "Bu_Go_Click"));
+            Ui.Answer("", null, "OK");
+            Ui.WaitFor(() => Ui.Idle, "the picture dialog to close");
+            Assert.Same(before, App.Drawing(form));
         }
 
         [Fact]
@@ -163,7 +205,7 @@ namespace cncbox.Tests
         }
 
         [Fact]
-        public void EmptyTextBuildsNothing()
+        public void EmptyTextOrABadNumberBuildsNothing()
         {
             MainForm form = App.Start();
             Ui.Start(() => Ui.Click(form, "zeroButton_Click"));
@@ -173,6 +215,15 @@ namespace cncbox.Tests
             Form message = Ui.Answer("", null, "OK");
             Assert.Equal("Pleas Enter Text In The Left", Ui.Get(message, "msgbox_text"));
             Assert.Null(dialog.CurrentSvg);
+            Ui.Run(() =>
+            {
+                Ui.Control<Control>(dialog, "TextB_Main").Text = "Hi";
+                Ui.Control<Control>(dialog, "TextB_Speed").Text = "fast";
+            });
+            Ui.Start(() => Ui.Click(dialog, "Bu_CreateG_Click"));
+            Ui.Answer("", null, "OK");
+            Ui.WaitFor(() => Ui.Control<Control>(dialog, "Bu_CreateG").Enabled, "Generate to come back");
+            Assert.True(Ui.Run(() => dialog.Visible));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -56,11 +57,18 @@ namespace cncbox.Tests
             MainForm form = App.Start();
             App.MakeText(form, "RadioBu_OneLine", "Stop");
             int total = Gcode(form, "BuildPathGcode").Length;
-            StartJob(form, () => Ui.Click(form, "jogUpButton_Click"));
+            Ui.Run(() => Ui.Control<Control>(form, "baudComboBox").Text = "2");
+            // Start pressed again at once, while the stopped job still winds down.
+            StartJob(form, () =>
+            {
+                Ui.Click(form, "jogUpButton_Click");
+                Ui.Click(form, "jogUpButton_Click");
+            });
             WaitForEnd(form);
             string[] sent = Ui.DeviceLines();
             Assert.True(sent.Length < total);
             Assert.Equal(new[] { "S0", "M5" }, sent.Skip(sent.Length - 2));
+            Assert.Equal("2", Ui.Control<Control>(form, "baudComboBox").Text);
         }
 
         [Fact]
@@ -88,6 +96,9 @@ namespace cncbox.Tests
             App.MakeText(form, "RadioBu_OneLine", "I");
             string[] once = Gcode(form, "BuildPathGcode");
             Ui.Run(() => Ui.Control<Control>(form, "baudComboBox").Text = "2");
+            App.Send(form, "connectButton_Click");
+            Assert.Equal(new[] { "G0 X0 Y0" }, Ui.DeviceLines());
+            File.WriteAllText(Ui.DeviceLog, "");
             StartJob(form);
             Ui.WaitFor(() => Ui.DeviceLines().Length == 2 * once.Length && !((BackgroundWorker)Ui.Get(form, "engravingWorker")).IsBusy, "two passes");
             Assert.Equal(once.Concat(once), Ui.DeviceLines());
@@ -118,6 +129,9 @@ namespace cncbox.Tests
             Ui.Run(() => Ui.Control<Control>(form, "portComboBox").Text = "");
             Ui.Run(() => Ui.Click(form, "originLeftTopButton_Click"));
             Assert.Contains("Please Select Port First", App.Log(form).Last());
+            Ui.Run(() => Ui.Control<Control>(form, "portComboBox").Text = "/dev/ttyNoSuchPort");
+            App.Send(form, "connectButton_Click");
+            Assert.EndsWith("No such file or directory", App.Log(form).Last());
             Assert.Empty(Ui.DeviceLines());
         }
 

@@ -37,6 +37,24 @@ namespace cncbox.Tests
         }
 
         [Fact]
+        public void ModelBoundsFitItsPointsWhateverTheCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                PointCollector points = new PointCollector();
+                points.handleLine(new[] { "vertex", "1.5", "2", "3" });
+                points.handleLine(new[] { "vertex", "4", "5.5", "-6" });
+                Assert.Equal(new[] { 1.5f, 4f, 2f, 5.5f, -6f, 3f }, points.GetBounds());
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void AJobOnAPortThatCannotOpenEndsWithItsError()
         {
             EngravingJob job = new EngravingJob();

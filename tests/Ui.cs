@@ -28,8 +28,8 @@ namespace cncbox.Tests
         static Ui()
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Ui).Assembly.CodeBase).LocalPath));
+            // The build's settings, copied beside the tests untouched (config.db there is the one they change).
             pristineConfig = Path.GetFullPath("config.pristine.db");
-            File.Copy("config.db", pristineConfig, true);
             ManualResetEvent ready = new ManualResetEvent(false);
             Control created = null;
             Thread thread = new Thread(() =>
@@ -58,17 +58,21 @@ namespace cncbox.Tests
         {
             Run(() => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Hide()));
             Stopwatch watch = Stopwatch.StartNew();
-            while (Run(() => running) > 0 && watch.ElapsedMilliseconds < 30000)
+            while (!Run(() => Idle) && watch.ElapsedMilliseconds < 30000)
             {
                 Thread.Sleep(50);
             }
             Run(() => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Dispose()));
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             File.Copy(pristineConfig, "config.db", true);
             File.WriteAllText(DeviceLog, "");
             while (errors.TryDequeue(out Exception _))
             {
             }
         }
+
+        /// <summary>True once every action started with Start has returned.</summary>
+        public static bool Idle => running == 0;
 
         public static T Run<T>(Func<T> function) => (T)marshal.Invoke(function);
 

@@ -25,7 +25,12 @@ namespace cncbox.Tests
                 {
                     Update dialog = Ui.Open<Update>();
                     Assert.Equal(new[] { "Faster tracing", "New fonts" }, Ui.Run(() => Ui.Control<ListBox>(dialog, "changeListBox").Items.Cast<object>().Select(i => i.ToString()).ToArray()));
-                    Ui.Run(() => dialog.Close());
+                    Ui.Run(() =>
+                    {
+                        dialog.Close();
+                        dialog.Dispose();
+                    });
+                    Assert.True(dialog.IsDisposed);
                 }
                 else
                 {

@@ -55,7 +55,7 @@ namespace cncbox
 			}
 			else
 			{
-				bool flag3 = base.Width <= base.Height;
+				bool flag3 = this.previewControl.Width <= this.previewControl.Height;
 				if (flag3)
 				{
 					// Half-extent sceneWidth + pathStartIndex goes on one axis and the other is
@@ -695,6 +695,8 @@ namespace cncbox
 			this.rotationAngle = 0.0;
 			this.viewOffsetX = 0f;
 			this.viewOffsetY = 0f;
+			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
 		}
 
 		private void jogZDownButton_Click(object sender, EventArgs e)
@@ -864,21 +866,30 @@ namespace cncbox
 
 		private void engravingWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			this.AddLogMessage("Complete!" + this.runningTimeLabel.Text, LogMessageLevel.MsgNormal, BrushImageKind.Success);
+			if (e.Error != null)
+			{
+				this.AddLogMessage(e.Error.Message, LogMessageLevel.MsgWarrning, BrushImageKind.Error);
+			}
+			else
+			{
+				this.AddLogMessage("Complete!" + this.runningTimeLabel.Text, LogMessageLevel.MsgNormal, BrushImageKind.Success);
+			}
 			this.progressBar.Value = 0;
 			this.progressBar.Text = "";
 			this.runningTimeLabel.Text = "Running Time : 0 Second";
 			this.currentPathIndex = -1;
+			// Only an engraving from Start still reads Stop here: Stop turns the button back at
+			// once, and the short jobs from SendCommands never change it.
+			bool passEnded = this.jogUpButton.Text == "Stop" && e.Error == null;
 			// Text must read "Start" before jogUpButton_Click is called below, or that call
 			// takes the stop branch instead of restarting.
 			this.jogUpButton.Text = "Start";
 			this.jogUpButton.BaseColor = Color.FromArgb(92, 184, 92);
 			this.jogUpButton.ButtonBorderColor = Color.FromArgb(76, 174, 76);
-			// This runs for every job on engravingWorker, including the short ones from
-			// SendCommands. A whole-number value above 1 is decremented and the engraving
-			// restarts, so 3 gives three passes in all. Non-numeric text makes Convert.ToInt32
-			// throw.
-			bool flag = Convert.ToInt32(this.baudComboBox.Text) > 1;
+			// After a pass that ran to its end, a whole-number value above 1 is decremented and
+			// the engraving restarts, so 3 gives three passes in all. Other text gives one pass.
+			int passes;
+			bool flag = passEnded && int.TryParse(this.baudComboBox.Text, out passes) && passes > 1;
 			if (flag)
 			{
 				this.baudComboBox.Text = (Convert.ToInt32(this.baudComboBox.Text) - 1).ToString();
@@ -888,7 +899,7 @@ namespace cncbox
 
 		private void jogUpButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.jogUpButton.Text == "Start";
+			bool flag = this.jogUpButton.Text == "Start" && !this.engravingWorker.IsBusy;
 			if (flag)
 			{
 				bool flag2 = this.svgDocument == null;
@@ -943,7 +954,7 @@ namespace cncbox
 				if (flag4)
 				{
 					// CancelAsync only requests a stop. The button flips to Start right away while
-					// the worker may still be running.
+					// the worker may still be running; a Start pressed before it ends is ignored.
 					this.engravingWorker.CancelAsync();
 					this.UpdateDrawingInfo();
 					this.AddLogMessage("Stoping", LogMessageLevel.MsgWarrning, BrushImageKind.Warrning);

@@ -324,7 +324,7 @@ namespace cncbox
         private void Bu_openFile_Click(object sender, EventArgs e)
         {
             OpenFileDialog fd = new OpenFileDialog();
-            fd.Filter = "Jpg Files|*.jpg|Bmp Files|*.bmp|SVG|*.svg";
+            fd.Filter = "Jpg Files|*.jpg|Bmp Files|*.bmp";
             if (fd.ShowDialog() == DialogResult.OK)
             {
                 pic_Path = fd.FileName;
@@ -462,8 +462,9 @@ namespace cncbox
             catch (Exception ex)
             {
                 // All errors from this mode, including bad number text, show up here as a message
-                // box instead of ending the worker.
+                // box, and the run ends cancelled.
                 System.Windows.Forms.MessageBox.Show(ex.ToString());
+                e.Cancel = true;
             }
 
 
@@ -472,18 +473,23 @@ namespace cncbox
         {
             try
             {
-                // A parse error here is swallowed, so EasySvg keeps whatever Speed or size it had.
+                // A parse error here goes on to the caller, so the run fails.
                 ESVG.Speed = Convert.ToInt32(TextB_Speed.Text);
                 ESVG.SizeWidth = Convert.ToDouble(TextB_W.Text);
                 ESVG.SizeHeight = Convert.ToDouble(TextB_H.Text);
             }
-            catch (Exception er) { er.ToString(); }
+            catch (Exception er) { er.ToString(); throw; }
         }
 
         private void bgWorker_Pic2svg_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Setting DialogResult closes the modal dialog. Callers then read SvgResult.
-            this.DialogResult = DialogResult.OK;
+            // Setting DialogResult closes the modal dialog. Callers read SvgResult only after OK,
+            // so a failed or cancelled run closes it with Cancel.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            this.DialogResult = e.Error == null && !e.Cancelled ? DialogResult.OK : DialogResult.Cancel;
         }
 
         private void TextB_W_TextChanged(object sender, EventArgs e)
@@ -491,14 +497,16 @@ namespace cncbox
 
             // The Focused check lets only the field the user is typing in drive the other field.
             // Without it, the two TextChanged handlers would keep updating each other.
-            if (TextB_W.Focused == true)
-                TextB_H.Text = (Convert.ToDouble(TextB_W.Text) / pic_mainShow.Image.Width * pic_mainShow.Image.Height).ToString("0.00");
+            double width;
+            if (TextB_W.Focused == true && double.TryParse(TextB_W.Text, out width))
+                TextB_H.Text = (width / pic_mainShow.Image.Width * pic_mainShow.Image.Height).ToString("0.00");
         }
 
         private void TextB_H_TextChanged(object sender, EventArgs e)
         {
-            if (TextB_H.Focused == true)
-                TextB_W.Text = (Convert.ToDouble(TextB_H.Text) / pic_mainShow.Image.Height * pic_mainShow.Image.Width).ToString("0.00");
+            double height;
+            if (TextB_H.Focused == true && double.TryParse(TextB_H.Text, out height))
+                TextB_W.Text = (height / pic_mainShow.Image.Height * pic_mainShow.Image.Width).ToString("0.00");
         }
 
         private void bgWorker_PotracePic2svg_DoWork(object sender, DoWorkEventArgs e)
@@ -573,9 +581,9 @@ namespace cncbox
             //如果处于正常输出状态,在移动点阵情况下进行放大
             if (num < 1.0)
             {
-                // This replaces the displayed image with the enlarged copy, so the enlargement
-                // stays on screen after the run.
-                pic_mainShow.Image = Magnifier(this.pic_mainShow.Image as Bitmap, (int)Math.Round(1 / num));                
+                // This replaces the displayed image with the enlarged copy, on the form's own
+                // thread, so the enlargement stays on screen after the run.
+                this.Invoke(new Action(() => pic_mainShow.Image = Magnifier(this.pic_mainShow.Image as Bitmap, (int)Math.Round(1 / num))));
             }
             Gh.GetBitmap(pic_mainShow.Image as Bitmap);
             List<Easycode> liste = Gh.GetEasycodes();
@@ -624,7 +632,7 @@ namespace cncbox
         }
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
+            bgWorker_Pic2svg_RunWorkerCompleted(sender, e);
         }
         private void Bu_Go_Click(object sender, EventArgs e)
         {
@@ -632,39 +640,48 @@ namespace cncbox
             Bu_Go.Text = "Generate..";
             if (RadioBu_HuiDu.Checked)
             {
-                // Grayscale mode reloads the file from pic_Path. The threshold, flips and
-                // inversion shown on screen are not applied.
-                Bitmap a = new Bitmap(pic_Path);
-                BitmapTracer Gh = new BitmapTracer();
-                Gh.LineNum = double.Parse(this.ComboB_lineNum.Text);
-                Gh.Width = double.Parse(this.TextB_W.Text);
-                //通过W，L得到比例。
-                double num = (double)a.Width / Gh.Width / Gh.LineNum;
-                if (num < 1.0)
+                try
                 {
-                    // Math.Round rounds halves to even. Example: num=0.4 gives 1/num = 2.5, which
-                    // rounds to a factor of 2, not 3.
-                    a = Magnifier(a, (int)Math.Round(1 / num));
+                    // Grayscale mode reloads the file from pic_Path. The threshold, flips and
+                    // inversion shown on screen are not applied.
+                    Bitmap a = new Bitmap(pic_Path);
+                    BitmapTracer Gh = new BitmapTracer();
+                    Gh.LineNum = double.Parse(this.ComboB_lineNum.Text);
+                    Gh.Width = double.Parse(this.TextB_W.Text);
+                    //通过W，L得到比例。
+                    double num = (double)a.Width / Gh.Width / Gh.LineNum;
+                    if (num < 1.0)
+                    {
+                        // Math.Round rounds halves to even. Example: num=0.4 gives 1/num = 2.5, which
+                        // rounds to a factor of 2, not 3.
+                        a = Magnifier(a, (int)Math.Round(1 / num));
 
+                    }
+                    // The AForge Grayscale filter accepts 24 or 32bpp input, so the loaded format is
+                    // normalised first.
+                    a = a.Clone(new Rectangle(0, 0, a.Width, a.Height), PixelFormat.Format24bppRgb);
+                    // These are the BT.709 luma weights. The gray 8bpp result is the input format
+                    // BayerDithering needs.
+                    Grayscale Gr = new Grayscale(0.2125, 0.7154, 0.0721);
+                    a = Gr.Apply(a);
+                    BayerDithering bd = new BayerDithering();
+                    a = bd.Apply(a);
+                    Gh.GetBitmap(a);
+                    List<Easycode> gcEsyList = Gh.GetEasycodes();
+                    ESVG = new EasySvg(gcEsyList);
+                    ESVG.IsSpot = true;
+                    ESVG.CarvingTime = Convert.ToInt32(ComboB_CarvingTime.Text);
+                    SVGEVA();
+                    // This mode runs on the UI thread and closes the dialog directly, while the other
+                    // modes close it from their workers' completed handlers.
+                    this.DialogResult = DialogResult.OK;
                 }
-                // The AForge Grayscale filter accepts 24 or 32bpp input, so the loaded format is
-                // normalised first.
-                a = a.Clone(new Rectangle(0, 0, a.Width, a.Height), PixelFormat.Format24bppRgb);
-                // These are the BT.709 luma weights. The gray 8bpp result is the input format
-                // BayerDithering needs.
-                Grayscale Gr = new Grayscale(0.2125, 0.7154, 0.0721);
-                a = Gr.Apply(a);
-                BayerDithering bd = new BayerDithering();
-                a = bd.Apply(a);
-                Gh.GetBitmap(a);
-                List<Easycode> gcEsyList = Gh.GetEasycodes();
-                ESVG = new EasySvg(gcEsyList);
-                ESVG.IsSpot = true;
-                ESVG.CarvingTime = Convert.ToInt32(ComboB_CarvingTime.Text);
-                SVGEVA();
-                // This mode runs on the UI thread and closes the dialog directly, while the other
-                // modes close it from their workers' completed handlers.
-                this.DialogResult = DialogResult.OK;
+                catch (FormatException ex)
+                {
+                    // Number text the mode can't read ends it like a failed run of the other modes.
+                    MessageBox.Show(ex.Message);
+                    this.DialogResult = DialogResult.Cancel;
+                }
             }
 
             else if (RadioBu_LunKuo.Checked)

@@ -89,90 +89,100 @@ namespace cncbox
 				this.Bu_CreateG.Text = buttonText;
 				return;
 			}
-			if (this.RadioBu_OneLine.Checked)
+			try
 			{
-				// One-line mode ignores the font combo and loads glyphs from the file passed here,
-				// at a fixed size of 50.
-				this.CurrentSvg = new EasySvg((new String2EasyCode(".\\DSkin.Desig.dll")
+				if (this.RadioBu_OneLine.Checked)
 				{
-					OneLineFont = true
-				}).ToPath(this.TextB_Main.Text, 50f, new System.Drawing.Point(0, 0)));
-			}
-			else if (this.RadioBu_Point.Checked)
-			{
-				FontDialog fontDialog = new FontDialog();
-				if (fontDialog.ShowDialog() != DialogResult.OK)
-				{
-					this.Bu_CreateG.Enabled = true;
-					this.Bu_CreateG.Text = buttonText;
-					return;
+					// One-line mode ignores the font combo and loads glyphs from the file passed here,
+					// at a fixed size of 50.
+					this.CurrentSvg = new EasySvg((new String2EasyCode(".\\DSkin.Desig.dll")
+					{
+						OneLineFont = true
+					}).ToPath(this.TextB_Main.Text, 50f, new System.Drawing.Point(0, 0)));
 				}
-				Bitmap image = new Bitmap(500, 500);
-				Graphics graphic = Graphics.FromImage(image);
-				graphic.Clear(Color.White);
-				graphic.DrawString(this.TextB_Main.Text, fontDialog.Font, Brushes.Black, new RectangleF(0f, 0f, 500f, 500f));
-				// Point mode reuses the dwell-time box as the tracer scale, and the same text is
-				// later parsed again as the integer CarvingTime, so it must hold a whole number.
-				double scale = double.Parse(this.ComboB_CarvingTime.Text);
-				this.CurrentSvg = new EasySvg(new BitmapTracer(image)
+				else if (this.RadioBu_Point.Checked)
 				{
-					Scale = scale
-				}.GetCommands())
-				{
-					IsSpot = true
-				};
-			}
-			else if (this.RadioBu_Solid.Checked)
-			{
-				FontDialog fontDialog = new FontDialog();
-				// No dialog is shown in Solid mode; the FontDialog only carries a 36pt font built
-				// from the font combo text.
-				fontDialog.Font = new Font(this.ComboB_Font.Text, 36f);
-				Bitmap image = new Bitmap(1000, 1000);
-				Graphics graphic = Graphics.FromImage(image);
-				graphic.Clear(Color.White);
-				graphic.DrawString(this.TextB_Main.Text, fontDialog.Font, Brushes.Black, new RectangleF(0f, 0f, 1000f, 1000f));
-				// Density comes from the line-count box; its list holds only odd values 1 to 19.
-				// Zero or non-numeric text makes the scale infinite or throws.
-				double lineScale = 1.0 / double.Parse(this.ComboB_shiXin_lineNum.Text);
-				double targetWidth = double.Parse(this.TextB_W.Text);
-				bool[,] binary = Potrace.BitMapToBinary(image, 128);
-				ArrayList traceData = new ArrayList();
-				Potrace.potrace_trace(binary, traceData);
-				// Solid mode renders at 1/lineScale times the target size, then ContourOptimizer
-				// shrinks it back by lineScale, so a line count of 5 rasterises five times denser.
-				// Example: width 100, 1000px canvas, 5 lines gives 100/1000*5 = 0.5.
-				float drawScale = (float)(targetWidth / (double)Math.Max(image.Height, image.Width) / lineScale);
-				Bitmap traced = this.DrawTrace(traceData, drawScale, image.Width, image.Height) as Bitmap;
-				ContourOptimizer tracer = new ContourOptimizer(traced);
-				tracer.Tolerance = 0;
-				tracer.Scale = lineScale;
-				tracer.BuildPaths();
-				tracer.OrderPaths();
-				List<Easycode> easycodes = tracer.GetCommands();
-				this.CurrentSvg = new EasySvg(easycodes);
-			}
-			else if (this.RadioBu_Outline.Checked)
-			{
-				FontDialog fontDialog = new FontDialog();
-				if (fontDialog.ShowDialog() != DialogResult.OK)
-				{
-					this.Bu_CreateG.Enabled = true;
-					this.Bu_CreateG.Text = buttonText;
-					return;
+					FontDialog fontDialog = new FontDialog();
+					if (fontDialog.ShowDialog() != DialogResult.OK)
+					{
+						this.Bu_CreateG.Enabled = true;
+						this.Bu_CreateG.Text = buttonText;
+						return;
+					}
+					Bitmap image = new Bitmap(500, 500);
+					Graphics graphic = Graphics.FromImage(image);
+					graphic.Clear(Color.White);
+					graphic.DrawString(this.TextB_Main.Text, fontDialog.Font, Brushes.Black, new RectangleF(0f, 0f, 500f, 500f));
+					// Point mode reuses the dwell-time box as the tracer scale, and the same text is
+					// later parsed again as the integer CarvingTime, so it must hold a whole number.
+					double scale = double.Parse(this.ComboB_CarvingTime.Text);
+					this.CurrentSvg = new EasySvg(new BitmapTracer(image)
+					{
+						Scale = scale
+					}.GetCommands())
+					{
+						IsSpot = true
+					};
 				}
-				String2EasyCode converter = new String2EasyCode(fontDialog.Font.FontFamily)
+				else if (this.RadioBu_Solid.Checked)
 				{
-					OneLineFont = false
-				};
-				this.CurrentSvg = new EasySvg(converter.ToPath(this.TextB_Main.Text, 50f, new System.Drawing.Point(0, 0)));
+					FontDialog fontDialog = new FontDialog();
+					// No dialog is shown in Solid mode; the FontDialog only carries a 36pt font built
+					// from the font combo text.
+					fontDialog.Font = new Font(this.ComboB_Font.Text, 36f);
+					Bitmap image = new Bitmap(1000, 1000);
+					Graphics graphic = Graphics.FromImage(image);
+					graphic.Clear(Color.White);
+					graphic.DrawString(this.TextB_Main.Text, fontDialog.Font, Brushes.Black, new RectangleF(0f, 0f, 1000f, 1000f));
+					// Density comes from the line-count box; its list holds only odd values 1 to 19.
+					// Zero or non-numeric text makes the scale infinite or throws.
+					double lineScale = 1.0 / double.Parse(this.ComboB_shiXin_lineNum.Text);
+					double targetWidth = double.Parse(this.TextB_W.Text);
+					bool[,] binary = Potrace.BitMapToBinary(image, 128);
+					ArrayList traceData = new ArrayList();
+					Potrace.potrace_trace(binary, traceData);
+					// Solid mode renders at 1/lineScale times the target size, then ContourOptimizer
+					// shrinks it back by lineScale, so a line count of 5 rasterises five times denser.
+					// Example: width 100, 1000px canvas, 5 lines gives 100/1000*5 = 0.5.
+					float drawScale = (float)(targetWidth / (double)Math.Max(image.Height, image.Width) / lineScale);
+					Bitmap traced = this.DrawTrace(traceData, drawScale, image.Width, image.Height) as Bitmap;
+					ContourOptimizer tracer = new ContourOptimizer(traced);
+					tracer.Tolerance = 0;
+					tracer.Scale = lineScale;
+					tracer.BuildPaths();
+					tracer.OrderPaths();
+					List<Easycode> easycodes = tracer.GetCommands();
+					this.CurrentSvg = new EasySvg(easycodes);
+				}
+				else if (this.RadioBu_Outline.Checked)
+				{
+					FontDialog fontDialog = new FontDialog();
+					if (fontDialog.ShowDialog() != DialogResult.OK)
+					{
+						this.Bu_CreateG.Enabled = true;
+						this.Bu_CreateG.Text = buttonText;
+						return;
+					}
+					String2EasyCode converter = new String2EasyCode(fontDialog.Font.FontFamily)
+					{
+						OneLineFont = false
+					};
+					this.CurrentSvg = new EasySvg(converter.ToPath(this.TextB_Main.Text, 50f, new System.Drawing.Point(0, 0)));
+				}
+				// Size, speed and dwell are read from the text boxes for every mode; a value that is
+				// not a number, here or in the mode's own boxes above, is shown and nothing is made.
+				this.CurrentSvg.SizeHeight = Convert.ToDouble(this.TextB_H.Text);
+				this.CurrentSvg.SizeWidth = Convert.ToDouble(this.TextB_W.Text);
+				this.CurrentSvg.Speed = Convert.ToInt32(this.TextB_Speed.Text);
+				this.CurrentSvg.CarvingTime = Convert.ToInt32(this.ComboB_CarvingTime.Text);
 			}
-			// Size, speed and dwell are read from the text boxes for every mode; any non-numeric
-			// value throws here after the button was disabled, leaving it disabled.
-			this.CurrentSvg.SizeHeight = Convert.ToDouble(this.TextB_H.Text);
-			this.CurrentSvg.SizeWidth = Convert.ToDouble(this.TextB_W.Text);
-			this.CurrentSvg.Speed = Convert.ToInt32(this.TextB_Speed.Text);
-			this.CurrentSvg.CarvingTime = Convert.ToInt32(this.ComboB_CarvingTime.Text);
+			catch (FormatException ex)
+			{
+				MessageBox.Show(ex.Message);
+				this.Bu_CreateG.Enabled = true;
+				this.Bu_CreateG.Text = buttonText;
+				return;
+			}
 			try
 			{
 				this.SaveSettings();

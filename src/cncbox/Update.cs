@@ -92,6 +92,11 @@ namespace cncbox
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void InitializeComponent()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace cncbox.PublicClass
 {
@@ -20,16 +21,16 @@ namespace cncbox.PublicClass
 		}
 
 		/// <summary>
-		/// Expects lineArry[1..3] to hold x, y and z text; Convert.ToSingle parses with the current
-		/// culture.
+		/// Expects lineArry[1..3] to hold x, y and z text with a dot decimal separator, whatever the
+		/// current culture.
 		/// </summary>
 		public int handleLine(string[] lineArry)
 		{
 			float[] array = new float[3]
 			{
-				Convert.ToSingle(lineArry[1]),
-				Convert.ToSingle(lineArry[2]),
-				Convert.ToSingle(lineArry[3])
+				Convert.ToSingle(lineArry[1], CultureInfo.InvariantCulture),
+				Convert.ToSingle(lineArry[2], CultureInfo.InvariantCulture),
+				Convert.ToSingle(lineArry[3], CultureInfo.InvariantCulture)
 			};
 			for (int j = 0; j < array.Length; j++)
 			{
@@ -39,6 +40,11 @@ namespace cncbox.PublicClass
 				{
 					array[j] = 0f;
 				}
+			}
+			// The first point sets the bounds, so they need not include the origin.
+			if (list.Count == 0)
+			{
+				minAndMaxXYZ = new float[] { array[0], array[0], array[1], array[1], array[2], array[2] };
 			}
 			if (array[0] < minAndMaxXYZ[0])
 			{
