@@ -889,10 +889,9 @@ namespace cncbox
 			// After a pass that ran to its end, a whole-number value above 1 is decremented and
 			// the engraving restarts, so 3 gives three passes in all. Other text gives one pass.
 			int passes;
-			bool flag = passEnded && int.TryParse(this.baudComboBox.Text, out passes) && passes > 1;
-			if (flag)
+			if (passEnded && int.TryParse(this.baudComboBox.Text, out passes) && passes > 1)
 			{
-				this.baudComboBox.Text = (Convert.ToInt32(this.baudComboBox.Text) - 1).ToString();
+				this.baudComboBox.Text = (passes - 1).ToString();
 				this.jogUpButton_Click(new object(), new EventArgs());
 			}
 		}

@@ -471,14 +471,10 @@ namespace cncbox
         }
         private void SVGEVA()
         {
-            try
-            {
-                // A parse error here goes on to the caller, so the run fails.
-                ESVG.Speed = Convert.ToInt32(TextB_Speed.Text);
-                ESVG.SizeWidth = Convert.ToDouble(TextB_W.Text);
-                ESVG.SizeHeight = Convert.ToDouble(TextB_H.Text);
-            }
-            catch (Exception er) { er.ToString(); throw; }
+            // A parse error here goes on to the caller, so the run fails.
+            ESVG.Speed = Convert.ToInt32(TextB_Speed.Text);
+            ESVG.SizeWidth = Convert.ToDouble(TextB_W.Text);
+            ESVG.SizeHeight = Convert.ToDouble(TextB_H.Text);
         }
 
         private void bgWorker_Pic2svg_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
