@@ -12,23 +12,23 @@ class BitmapTracer  //位图清理--》矢量点集
 {
 	//属性
 	// Fields
-	private List<Span> list_0;//点集
+	private List<Span> spans;//点集
 	
 	public double Scale;
 
 	// Methods
 	//位图--》位图分析--》点集
-	public BitmapTracer(Bitmap bitmap_0)
+	public BitmapTracer(Bitmap bitmap)
 	{
 		//  方法  用了黑白位图二值化--》点集--》矢量easycode
 
 		//位图二值化--》把灰色和黑色用二选一方式过滤成对模式 false  true对
-		bool[,] flagArray =Potrace.BitMapToBinary(bitmap_0, 128);//调用CsPotrace.DLL中的类   用来二值化位图（位图转布尔值）
+		bool[,] flagArray =Potrace.BitMapToBinary(bitmap, 128);//调用CsPotrace.DLL中的类   用来二值化位图（位图转布尔值）
 		
-		int height = bitmap_0.Height;
-		int width = bitmap_0.Width;
+		int height = bitmap.Height;
+		int width = bitmap.Width;
 		
-		this.list_0 = new List<Span>();
+		this.spans = new List<Span>();
 
 		//位图纵向循环
 		for (int i = 0; i < height; i++)
@@ -63,7 +63,7 @@ class BitmapTracer  //位图清理--》矢量点集
 					}
 
 					//存储right，横坐标的左右边界点集
-					this.list_0.Add(item);
+					this.spans.Add(item);
 				}
 			}
 		}
@@ -75,7 +75,7 @@ class BitmapTracer  //位图清理--》矢量点集
 	public List<Easycode> GetPaths()
 	{
 		List<Easycode> list = new List<Easycode>();
-		foreach (Span item in this.list_0)
+		foreach (Span item in this.spans)
 		{
 			// Even rows go left to right and odd rows right to left, so the laser travels in a
 			// serpentine instead of returning to the left edge.

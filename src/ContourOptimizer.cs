@@ -24,7 +24,7 @@ internal class ContourOptimizer
 	public ContourOptimizer(Bitmap bitmap)
 	{
 		// Spans are collected where this array is false, so false marks the pixels that get cut.
-		bool[,] array = Potrace.BitMapToBinary(bitmap, 128);
+		bool[,] binary = Potrace.BitMapToBinary(bitmap, 128);
 		int height = bitmap.Height;
 		int width = bitmap.Width;
 		spans = new List<Span>();
@@ -33,14 +33,14 @@ internal class ContourOptimizer
 			int j;
 			for (j = 0; j < width; j++)
 			{
-				if (array[j, i])
+				if (binary[j, i])
 				{
 					continue;
 				}
 				Span span = new Span();
 				span.StartX = j;
 				span.Row = i;
-				while (j < width && !array[j, i])
+				while (j < width && !binary[j, i])
 				{
 					j++;
 				}
@@ -60,14 +60,14 @@ internal class ContourOptimizer
 	/// </summary>
 	public void BuildPaths()
 	{
-		int num = 0;
-		int num2 = 0;
-		int num3 = 0;
-		int num4 = 0;
+		int startX = 0;
+		int startRow = 0;
+		int endX = 0;
+		int endRow = 0;
 		strokes = new List<Stroke>();
 		while (spans.Count > 0)
 		{
-			int num5 = 0;
+			int index = 0;
 			bool forward = true;
 			bool first = true;
 			Stroke stroke = null;
@@ -77,66 +77,66 @@ internal class ContourOptimizer
 				found = false;
 				if (forward)
 				{
-					num = spans[num5].StartX;
-					num3 = spans[num5].EndX;
+					startX = spans[index].StartX;
+					endX = spans[index].EndX;
 				}
 				else
 				{
-					num = spans[num5].EndX;
-					num3 = spans[num5].StartX;
+					startX = spans[index].EndX;
+					endX = spans[index].StartX;
 				}
-				num2 = spans[num5].Row;
-				num4 = spans[num5].Row;
+				startRow = spans[index].Row;
+				endRow = spans[index].Row;
 				if (first)
 				{
-					stroke = new Stroke(Scale * (double)num, Scale * (double)num2);
+					stroke = new Stroke(Scale * (double)startX, Scale * (double)startRow);
 				}
 				else
 				{
-					stroke.AddPoint(new Easycode("L", Scale * (double)num, Scale * (double)num2));
+					stroke.AddPoint(new Easycode("L", Scale * (double)startX, Scale * (double)startRow));
 				}
-				stroke.AddPoint(new Easycode("L", Scale * (double)num3, Scale * (double)num4));
-				spans.RemoveAt(num5);
+				stroke.AddPoint(new Easycode("L", Scale * (double)endX, Scale * (double)endRow));
+				spans.RemoveAt(index);
 				if (spans.Count == 0)
 				{
 					break;
 				}
 				// Looks at most 200 spans ahead. Spans are in row order, so reaching row+2 means
 				// nothing further can link.
-				for (int num6 = 0; num6 < 200; num6++)
+				for (int ahead = 0; ahead < 200; ahead++)
 				{
-					int num7 = num5 + num6;
+					int next = index + ahead;
 					// Near the end of the list the index is clamped, so the last span can be
 					// tested again.
-					num7 = ((num7 < spans.Count) ? num7 : (spans.Count - 1));
-					Span span = spans[num7];
-					if (span.Row == num4)
+					next = ((next < spans.Count) ? next : (spans.Count - 1));
+					Span span = spans[next];
+					if (span.Row == endRow)
 					{
 						continue;
 					}
-					if (span.Row == num4 + 1)
+					if (span.Row == endRow + 1)
 					{
 						// Direction flips on each row, so the next span is entered from the side
 						// where this one ended. With Tolerance 10, an end at x=40 links to a span
 						// on the next row whose near edge is at 31 to 49.
 						int edge = (forward ? span.EndX : span.StartX);
-						if (Math.Abs(edge - num3) < Tolerance)
+						if (Math.Abs(edge - endX) < Tolerance)
 						{
 							first = false;
-							num5 = num7;
+							index = next;
 							found = true;
 							forward = !forward;
 							break;
 						}
 					}
-					if (span.Row == num4 + 2)
+					if (span.Row == endRow + 2)
 					{
 						break;
 					}
 				}
 			}
 			while (found);
-			stroke.SetEnd(Scale * (double)num3, Scale * (double)num4);
+			stroke.SetEnd(Scale * (double)endX, Scale * (double)endRow);
 			strokes.Add(stroke);
 		}
 	}
@@ -152,23 +152,23 @@ internal class ContourOptimizer
 			throw new Exception("线条未连接，无法进行优化");
 		}
 		commands = new List<Easycode>();
-		float num = 0f;
-		float num2 = 0f;
+		float x = 0f;
+		float y = 0f;
 		bool startFirst = true;
 		while (strokes.Count > 0)
 		{
-			Stroke stroke = FindNearest(strokes, new PointF(num, num2), out startFirst);
+			Stroke stroke = FindNearest(strokes, new PointF(x, y), out startFirst);
 			if (!startFirst)
 			{
 				commands.AddRange(stroke.ToReversedCommands());
-				num = stroke.Start.X;
-				num2 = stroke.Start.Y;
+				x = stroke.Start.X;
+				y = stroke.Start.Y;
 			}
 			else
 			{
 				commands.AddRange(stroke.ToCommands());
-				num = stroke.End.X;
-				num2 = stroke.End.Y;
+				x = stroke.End.X;
+				y = stroke.End.Y;
 			}
 			strokes.Remove(stroke);
 		}
@@ -186,120 +186,118 @@ internal class ContourOptimizer
 	/// </summary>
 	private Stroke FindNearest(List<Stroke> candidates, PointF origin, out bool startFirst)
 	{
-		float num = float.MaxValue;
+		float startDistance = float.MaxValue;
 		NearestEndpoints nearest = new NearestEndpoints();
-		PointF[] array = candidates.Select((Stroke x) => x.Start).ToArray();
+		PointF[] starts = candidates.Select((Stroke x) => x.Start).ToArray();
 		do
 		{
-			float num3 = float.MaxValue;
-			float num4 = 0.5f * (array.Min((PointF z) => z.X) + array.Max((PointF z) => z.X));
-			float num5 = 0.5f * (array.Min((PointF z) => z.Y) + array.Max((PointF z) => z.Y));
-			List<PointF>[] array2 = new List<PointF>[4]
+			float bestDistance = float.MaxValue;
+			float midX = 0.5f * (starts.Min((PointF z) => z.X) + starts.Max((PointF z) => z.X));
+			float midY = 0.5f * (starts.Min((PointF z) => z.Y) + starts.Max((PointF z) => z.Y));
+			List<PointF>[] quadrants = new List<PointF>[4]
 			{
 				new List<PointF>(),
 				new List<PointF>(),
 				new List<PointF>(),
 				new List<PointF>()
 			};
-			PointF[] array3 = array;
-			foreach (PointF pointF in array3)
+			foreach (PointF point in starts)
 			{
 				// The comparisons are inclusive, so a point lying on a split line goes into more
 				// than one quadrant.
-				if ((double)pointF.X >= (double)num4 && (double)pointF.Y >= (double)num5)
+				if ((double)point.X >= (double)midX && (double)point.Y >= (double)midY)
 				{
-					array2[0].Add(pointF);
+					quadrants[0].Add(point);
 				}
-				if ((double)pointF.X <= (double)num4 && (double)pointF.Y >= (double)num5)
+				if ((double)point.X <= (double)midX && (double)point.Y >= (double)midY)
 				{
-					array2[1].Add(pointF);
+					quadrants[1].Add(point);
 				}
-				if ((double)pointF.X <= (double)num4 && (double)pointF.Y <= (double)num5)
+				if ((double)point.X <= (double)midX && (double)point.Y <= (double)midY)
 				{
-					array2[2].Add(pointF);
+					quadrants[2].Add(point);
 				}
-				if ((double)pointF.X >= (double)num4 && (double)pointF.Y <= (double)num5)
+				if ((double)point.X >= (double)midX && (double)point.Y <= (double)midY)
 				{
-					array2[3].Add(pointF);
+					quadrants[3].Add(point);
 				}
 			}
-			int num6 = 0;
+			int bestQuadrant = 0;
 			for (int j = 0; j < 4; j++)
 			{
-				if (array2[j].Count <= 0)
+				if (quadrants[j].Count <= 0)
 				{
 					continue;
 				}
-				float num7 = array2[j].Average((PointF x) => x.X);
-				float num8 = array2[j].Average((PointF x) => x.Y);
-				float num9 = (origin.X - num7) * (origin.X - num7) + (origin.Y - num8) * (origin.Y - num8);
-				if ((double)num9 < (double)num3)
+				float centreX = quadrants[j].Average((PointF x) => x.X);
+				float centreY = quadrants[j].Average((PointF x) => x.Y);
+				float distance = (origin.X - centreX) * (origin.X - centreX) + (origin.Y - centreY) * (origin.Y - centreY);
+				if ((double)distance < (double)bestDistance)
 				{
-					num3 = num9;
-					num6 = j;
+					bestDistance = distance;
+					bestQuadrant = j;
 				}
 			}
-			array = array2[num6].ToArray();
-			num = num3;
+			starts = quadrants[bestQuadrant].ToArray();
+			startDistance = bestDistance;
 		}
-		while (array.Length > 1);
-		nearest.Top = array[0];
-		PointF[] array4 = candidates.Select((Stroke x) => x.End).ToArray();
-		float num10 = float.MaxValue;
+		while (starts.Length > 1);
+		nearest.Top = starts[0];
+		PointF[] ends = candidates.Select((Stroke x) => x.End).ToArray();
+		float endDistance = float.MaxValue;
 		do
 		{
-			float num11 = float.MaxValue;
-			float num12 = 0.5f * (array4.Min((PointF z) => z.X) + array4.Max((PointF z) => z.X));
-			float num13 = 0.5f * (array4.Min((PointF z) => z.Y) + array4.Max((PointF z) => z.Y));
-			List<PointF>[] array5 = new List<PointF>[4]
+			float bestDistance = float.MaxValue;
+			float midX = 0.5f * (ends.Min((PointF z) => z.X) + ends.Max((PointF z) => z.X));
+			float midY = 0.5f * (ends.Min((PointF z) => z.Y) + ends.Max((PointF z) => z.Y));
+			List<PointF>[] quadrants = new List<PointF>[4]
 			{
 				new List<PointF>(),
 				new List<PointF>(),
 				new List<PointF>(),
 				new List<PointF>()
 			};
-			PointF[] array6 = array4;
-			foreach (PointF pointF2 in array6)
+			foreach (PointF point in ends)
 			{
-				if ((double)pointF2.X >= (double)num12 && (double)pointF2.Y >= (double)num13)
+				if ((double)point.X >= (double)midX && (double)point.Y >= (double)midY)
 				{
-					array5[0].Add(pointF2);
+					quadrants[0].Add(point);
 				}
-				if ((double)pointF2.X <= (double)num12 && (double)pointF2.Y >= (double)num13)
+				if ((double)point.X <= (double)midX && (double)point.Y >= (double)midY)
 				{
-					array5[1].Add(pointF2);
+					quadrants[1].Add(point);
 				}
-				if ((double)pointF2.X <= (double)num12 && (double)pointF2.Y <= (double)num13)
+				if ((double)point.X <= (double)midX && (double)point.Y <= (double)midY)
 				{
-					array5[2].Add(pointF2);
+					quadrants[2].Add(point);
 				}
-				if ((double)pointF2.X >= (double)num12 && (double)pointF2.Y <= (double)num13)
+				if ((double)point.X >= (double)midX && (double)point.Y <= (double)midY)
 				{
-					array5[3].Add(pointF2);
+					quadrants[3].Add(point);
 				}
 			}
-			int num14 = 0;
+			int bestQuadrant = 0;
 			for (int j = 0; j < 4; j++)
 			{
-				if (array5[j].Count <= 0)
+				if (quadrants[j].Count <= 0)
 				{
 					continue;
 				}
-				float num7 = array5[j].Average((PointF x) => x.X);
-				float num8 = array5[j].Average((PointF x) => x.Y);
-				float num9 = (origin.X - num7) * (origin.X - num7) + (origin.Y - num8) * (origin.Y - num8);
-				if ((double)num9 < (double)num11)
+				float centreX = quadrants[j].Average((PointF x) => x.X);
+				float centreY = quadrants[j].Average((PointF x) => x.Y);
+				float distance = (origin.X - centreX) * (origin.X - centreX) + (origin.Y - centreY) * (origin.Y - centreY);
+				if ((double)distance < (double)bestDistance)
 				{
-					num11 = num9;
-					num14 = j;
+					bestDistance = distance;
+					bestQuadrant = j;
 				}
 			}
-			array4 = array5[num14].ToArray();
-			num10 = num11;
+			ends = quadrants[bestQuadrant].ToArray();
+			endDistance = bestDistance;
 		}
-		while (array4.Length > 1);
-		nearest.Bottom = array4[0];
-		if (num < num10)
+		while (ends.Length > 1);
+		nearest.Bottom = ends[0];
+		if (startDistance < endDistance)
 		{
 			startFirst = true;
 			return candidates.First(nearest.MatchesTop);

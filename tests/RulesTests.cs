@@ -58,7 +58,7 @@ namespace cncbox.Tests
         public void AJobOnAPortThatCannotOpenEndsWithItsError()
         {
             EngravingJob job = new EngravingJob();
-            job.method_0("/dev/ttyNoSuchPort");
+            job.SetPortName("/dev/ttyNoSuchPort");
             BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
             worker.DoWork += job.Run;
             System.Exception error = null;

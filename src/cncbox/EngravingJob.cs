@@ -13,13 +13,13 @@ namespace cncbox
         private readonly SerialPort port = new SerialPort { BaudRate = 115200, ReadTimeout = 30000 };
 
         // True while the job is paused.
-        public bool bool_0;
+        public bool Paused;
 
         // The laser power line ("S<value>") sent again when a paused job resumes.
-        public string string_2 = "";
+        public string PowerCommand = "";
 
         /// <summary>Sets the serial port the next run uses.</summary>
-        public void method_0(string portName)
+        public void SetPortName(string portName)
         {
             port.PortName = portName;
         }
@@ -37,16 +37,16 @@ namespace cncbox
             {
                 for (int i = 0; i < lines.Length; i++)
                 {
-                    if (bool_0)
+                    if (Paused)
                     {
                         Send("S0");
-                        while (bool_0 && !worker.CancellationPending)
+                        while (Paused && !worker.CancellationPending)
                         {
                             Thread.Sleep(20);
                         }
                         if (!worker.CancellationPending)
                         {
-                            Send(string_2);
+                            Send(PowerCommand);
                         }
                     }
                     if (worker.CancellationPending)

@@ -81,7 +81,7 @@ namespace cncbox
 			gl.Color(0.8f, 0.8f, 0.8f);
 			gl.LineWidth(1f);
 			gl.Begin(1u);
-			int num = 60;
+			int depth = 60;
 			gl.Normal((byte)0, (byte)0, (byte)1);
 			// Lines every 10 units at depth -60. The green centre line is only hit when sceneDepth
 			// / 2 is a multiple of 10.
@@ -96,8 +96,8 @@ namespace cncbox
 				{
 					gl.Color(0.9f, 0.9f, 0.9f);
 				}
-				gl.Vertex(i, -this.sceneHeight / 2, -num);
-				gl.Vertex(i, this.sceneHeight / 2, -num);
+				gl.Vertex(i, -this.sceneHeight / 2, -depth);
+				gl.Vertex(i, this.sceneHeight / 2, -depth);
 			}
 			for (int i = -this.sceneHeight / 2; i <= this.sceneHeight / 2; i += 10)
 			{
@@ -110,14 +110,14 @@ namespace cncbox
 				{
 					gl.Color(0.9f, 0.9f, 0.9f);
 				}
-				gl.Vertex(-this.sceneDepth / 2, i, -num);
-				gl.Vertex(this.sceneDepth / 2, i, -num);
+				gl.Vertex(-this.sceneDepth / 2, i, -depth);
+				gl.Vertex(this.sceneDepth / 2, i, -depth);
 			}
 			gl.End();
 			bool flag7 = this.svgDocument != null;
 			if (flag7)
 			{
-				int num2 = 0;
+				int pointNumber = 0;
                 EasySvg drawing = svgDocument;
                 if (drawing.IsSpot)
 				{
@@ -126,10 +126,10 @@ namespace cncbox
 					for (int i = 0; i < drawing.Paths.Count; i++)
 					{
 						Easycode easycode = drawing.Paths[i];
-						num2++;
-						// num2 counts from 1, so a point turns green once currentPathIndex passes
+						pointNumber++;
+						// pointNumber counts from 1, so a point turns green once currentPathIndex passes
 						// its position. A currentPathIndex of -1 leaves every point grey.
-						bool flag8 = this.currentPathIndex > num2;
+						bool flag8 = this.currentPathIndex > pointNumber;
 						if (flag8)
 						{
 							gl.Color(0f, 1f, 0f);
@@ -147,11 +147,11 @@ namespace cncbox
 					// One line strip holds the whole drawing, so moves and cuts are joined. Only
 					// the colours set per vertex tell them apart.
 					gl.Begin(3u);
-					float num3 = this.invertAxisCheckBox.Checked ? 0.8f : 0f;
+					float moveAlpha = this.invertAxisCheckBox.Checked ? 0.8f : 0f;
 					for (int i = 0; i < drawing.Paths.Count; i++)
 					{
 						Easycode easycode = drawing.Paths[i];
-						num2++;
+						pointNumber++;
 						gl.LoadIdentity();
 						bool flag9 = easycode.Command.Contains("M");
 						if (flag9)
@@ -159,15 +159,15 @@ namespace cncbox
 							bool flag10 = this.isLogEnabled;
 							if (flag10)
 							{
-								gl.Color(1f, 0f, 0f, num3);
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+								gl.Color(1f, 0f, 0f, moveAlpha);
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
 								gl.Color(0.3f, 0.3f, 0.3f);
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
 							}
 							else
 							{
 								gl.Color(0.9f, 0.9f, 0.9f);
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
 							}
 						}
 						else
@@ -179,17 +179,17 @@ namespace cncbox
 								if (flag12)
 								{
 									gl.Color(0.3f, 0.3f, 0.3f);
-									gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+									gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
 									// The segment from this cut end to the next M point is drawn
 									// as part of the same strip. It shades toward red with alpha
-									// num3, which is 0 unless invertAxisCheckBox is checked, so
+									// moveAlpha, which is 0 unless invertAxisCheckBox is checked, so
 									// travel moves fade out under the blending set in the init
 									// handler.
-									gl.Color(1f, 0f, 0f, num3);
+									gl.Color(1f, 0f, 0f, moveAlpha);
 								}
 								else
 								{
-									bool flag13 = this.currentPathIndex > num2;
+									bool flag13 = this.currentPathIndex > pointNumber;
 									if (flag13)
 									{
 										gl.Color(0f, 1f, 0f);
@@ -199,7 +199,7 @@ namespace cncbox
 										gl.Color(0.3f, 0.3f, 0.3f);
 									}
 								}
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)num));
+								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
 							}
 						}
 					}
@@ -334,32 +334,32 @@ namespace cncbox
 						gl.LineStipple(4, 43690);
 						gl.Enable(2852u);
 						gl.Begin(1u);
-						// float_0[0..1] are used as X limits, [2..3] as Y limits and [4..5] as Z
+						// Bounds[0..1] are used as X limits, [2..3] as Y limits and [4..5] as Z
 						// limits. The 24 vertices are the 12 edges of that box as line pairs.
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[2], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[2], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[1], (double)mesh.float_0[3], (double)mesh.float_0[5]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[4]);
-						gl.Vertex((double)mesh.float_0[0], (double)mesh.float_0[3], (double)mesh.float_0[5]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[2], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[2], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[2], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[3], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[3], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[3], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[3], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[2], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[2], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[2], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[2], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[3], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[3], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[3], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[3], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[2], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[2], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[2], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[2], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[2], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[3], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[1], (double)mesh.Bounds[3], (double)mesh.Bounds[5]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[3], (double)mesh.Bounds[4]);
+						gl.Vertex((double)mesh.Bounds[0], (double)mesh.Bounds[3], (double)mesh.Bounds[5]);
 						gl.End();
 					}
 					gl.Disable(2852u);
@@ -372,34 +372,34 @@ namespace cncbox
 						{
 							// 0.00628... is 2π/1000, so 1000 steps trace a full circle of radius 2
 							// around a corner of the box's lower Z face.
-							gl.Vertex((double)mesh.float_0[0] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[2] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+							gl.Vertex((double)mesh.Bounds[0] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.Bounds[2] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.Bounds[4]);
 						}
 						gl.End();
 						gl.Begin(9u);
 						for (int l = 0; l < 1000; l++)
 						{
-							gl.Vertex((double)mesh.float_0[0] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[3] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+							gl.Vertex((double)mesh.Bounds[0] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.Bounds[3] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.Bounds[4]);
 						}
 						gl.End();
 						gl.Begin(9u);
 						for (int l = 0; l < 1000; l++)
 						{
-							gl.Vertex((double)mesh.float_0[1] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[2] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+							gl.Vertex((double)mesh.Bounds[1] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.Bounds[2] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.Bounds[4]);
 						}
 						gl.End();
 						gl.Begin(9u);
 						for (int l = 0; l < 1000; l++)
 						{
-							gl.Vertex((double)mesh.float_0[1] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.float_0[3] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.float_0[4]);
+							gl.Vertex((double)mesh.Bounds[1] + 2.0 * Math.Cos(0.006283185307179587 * (double)l), (double)mesh.Bounds[3] + 2.0 * Math.Sin(0.006283185307179587 * (double)l), (double)mesh.Bounds[4]);
 						}
 						gl.End();
 					}
 					gl.Enable(2896u);
 					gl.Enable(16384u);
-					bool firstState = mesh.bool_0;
+					bool firstState = mesh.Coloured;
 					if (firstState)
 					{
-						bool secondState = mesh.bool_1;
+						bool secondState = mesh.Red;
 						if (secondState)
 						{
 							gl.Color(1f, 0f, 0.3f);
@@ -412,7 +412,7 @@ namespace cncbox
 					}
 					else
 					{
-						bool secondState = mesh.bool_1;
+						bool secondState = mesh.Red;
 						if (secondState)
 						{
 							gl.Color(0.95f, 0.95f, 0.95f);
@@ -423,15 +423,15 @@ namespace cncbox
 						}
 					}
 					gl.Begin(4u);
-					// list_0 holds index triples into list_1 positions, and list_2 holds one
+					// Triangles holds index triples into Vertices, and Normals holds one
 					// normal per triangle, so shading is flat per face. Lighting is on only for
 					// this mesh fill.
-					for (int i = 0; i < mesh.list_0.Count; i++)
+					for (int i = 0; i < mesh.Triangles.Count; i++)
 					{
-						gl.Normal(mesh.list_2[i][0], mesh.list_2[i][1], mesh.list_2[i][2]);
+						gl.Normal(mesh.Normals[i][0], mesh.Normals[i][1], mesh.Normals[i][2]);
 						for (int m = 0; m < 3; m++)
 						{
-							gl.Vertex(mesh.list_1[mesh.list_0[i][m]][0], mesh.list_1[mesh.list_0[i][m]][1], mesh.list_1[mesh.list_0[i][m]][2]);
+							gl.Vertex(mesh.Vertices[mesh.Triangles[i][m]][0], mesh.Vertices[mesh.Triangles[i][m]][1], mesh.Vertices[mesh.Triangles[i][m]][2]);
 						}
 					}
 					gl.End();
@@ -483,23 +483,23 @@ namespace cncbox
 			// Colour material ties front ambient and diffuse to glColor, so mesh colours stay
 			// visible with lighting on.
 			gl.ColorMaterial(1028u, 5634u);
-			float[] array = new float[]
+			float[] lightColour = new float[]
 			{
 				1f,
 				1f,
 				1f,
 				0f
 			};
-			float[] array2 = new float[]
+			float[] lightDirection = new float[]
 			{
 				-1f,
 				-1f,
 				-1f,
 				0f
 			};
-			gl.Light(16384u, 4609u, array);
+			gl.Light(16384u, 4609u, lightColour);
 			// w = 0 makes light 0 directional, shining from the (-1, -1, -1) direction.
-			gl.Light(16384u, 4611u, array2);
+			gl.Light(16384u, 4611u, lightDirection);
 			// 0.9647059 is 246/255, giving a light grey background.
 			float num = 0.9647059f;
 			float num2 = 0.9647059f;
@@ -711,7 +711,7 @@ namespace cncbox
 				if (flag2)
 				{
 					SvgLoader loader = new SvgLoader(openFileDialog.FileName);
-					this.svgDocument = new EasySvg(loader.method_3());
+					this.svgDocument = new EasySvg(loader.ReadPaths());
 					// The shift puts the minimum corner at the origin before InvertY is applied.
 					this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
 					this.svgDocument.InvertY();
@@ -915,8 +915,8 @@ namespace cncbox
 					}
 					else
 					{
-						this.engravingJob.method_0(this.portComboBox.Text);
-						this.engravingJob.string_2 = "S" + this.speedTrackBar.Value.ToString();
+						this.engravingJob.SetPortName(this.portComboBox.Text);
+						this.engravingJob.PowerCommand = "S" + this.speedTrackBar.Value.ToString();
 						StringBuilder stringBuilder;
 						bool isSpot = this.svgDocument.IsSpot;
 						if (isSpot)
@@ -969,11 +969,11 @@ namespace cncbox
 			bool isBusy = this.engravingWorker.IsBusy;
 			if (isBusy)
 			{
-				this.engravingJob.bool_0 = !this.engravingJob.bool_0;
+				this.engravingJob.Paused = !this.engravingJob.Paused;
 				// Start/Stop is disabled while paused, so a paused job cannot be stopped until it
 				// is resumed.
-				this.jogUpButton.Enabled = !this.engravingJob.bool_0;
-				bool paused = this.engravingJob.bool_0;
+				this.jogUpButton.Enabled = !this.engravingJob.Paused;
+				bool paused = this.engravingJob.Paused;
 				if (paused)
 				{
 					this.originLeftDownButton.Text = "Continue";
@@ -995,7 +995,7 @@ namespace cncbox
 
 		private void originLeftTopButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.HmsrmxKwid();
+			bool flag = !this.ManualCommandBlocked();
 			if (flag)
 			{
 				List<string> list = new List<string>();
@@ -1020,7 +1020,7 @@ namespace cncbox
 		}
 		private void originCenterButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.HmsrmxKwid();
+			bool flag = !this.ManualCommandBlocked();
 			if (flag)
 			{
 				List<string> list = new List<string>();
@@ -1043,7 +1043,7 @@ namespace cncbox
 
 		private void originRightTopButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.HmsrmxKwid();
+			bool flag = !this.ManualCommandBlocked();
 			if (flag)
 			{
 				bool flag2 = this.svgDocument == null;
@@ -1075,14 +1075,14 @@ namespace cncbox
 		{
 			string[] array = commands.ToArray();
 			this.totalPathLength = (double)array.Length;
-			this.engravingJob.method_0(this.portComboBox.Text);
+			this.engravingJob.SetPortName(this.portComboBox.Text);
 			this.jobStartTime = DateTime.Now;
 			// RunWorkerAsync throws InvalidOperationException while engravingWorker is still busy.
 			this.engravingWorker.RunWorkerAsync(array);
 		}
 		private void stopJobButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.HmsrmxKwid();
+			bool flag = !this.ManualCommandBlocked();
 			if (flag)
 			{
 				List<string> list = new List<string>();
@@ -1095,7 +1095,7 @@ namespace cncbox
 
 		private void pauseJobButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.HmsrmxKwid();
+			bool flag = !this.ManualCommandBlocked();
 			if (flag)
 			{
 				List<string> list = new List<string>();
@@ -1109,7 +1109,7 @@ namespace cncbox
 		/// True, with a log line, when a manual machine command must not go out: no port is
 		/// selected or a job is still running.
 		/// </summary>
-		private bool HmsrmxKwid()
+		private bool ManualCommandBlocked()
 		{
 			if (string.IsNullOrWhiteSpace(this.portComboBox.Text))
 			{
@@ -1161,7 +1161,7 @@ namespace cncbox
 
 		private void SendManualCommands(params string[] commands)
 		{
-			if (!this.HmsrmxKwid())
+			if (!this.ManualCommandBlocked())
 			{
 				this.SendCommands(new List<string>(commands));
 			}

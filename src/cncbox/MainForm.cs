@@ -207,20 +207,20 @@ namespace cncbox
         {
             // UserState must be a non-null string of the form "text#index"; a null state throws on
             // Split. Only the part after the first '#' is read as the index.
-            var text = ((string)e.UserState).Split(new char[]
+            var parts = ((string)e.UserState).Split(new char[]
             {
                 '#'
             });
-            if (text.Length > 1)
+            if (parts.Length > 1)
             {
                 // int.Parse throws FormatException if the part after '#' is not a whole number.
-                var num = int.Parse(text[1]);
-                if (num != this.currentPathIndex)
+                var index = int.Parse(parts[1]);
+                if (index != this.currentPathIndex)
                 {
-                    this.currentPathIndex = num;
+                    this.currentPathIndex = index;
                 }
             }
-            this.AddLogMessage("Send " + text[0], LogMessageLevel.OK, BrushImageKind.Success);
+            this.AddLogMessage("Send " + parts[0], LogMessageLevel.OK, BrushImageKind.Success);
             // ProgressPercentage carries a count measured against totalPathLength, not a
             // percentage; 250 of a total of 1000 shows 25. totalPathLength must be non-zero before
             // the job reports, since a zero divisor gives a non-finite double and the int cast of
@@ -229,17 +229,17 @@ namespace cncbox
             // jobStartTime has to be set when the job starts; otherwise the elapsed time is
             // measured from DateTime.MinValue.
             TimeSpan timeSpan = DateTime.Now - this.jobStartTime;
-            string text2 = string.Empty;
-            string text3 = string.Empty;
+            string hours = string.Empty;
+            string minutes = string.Empty;
             if (timeSpan.Hours > 0)
             {
                 var num = timeSpan.Hours;
-                text2 = num.ToString() + " Hour";
+                hours = num.ToString() + " Hour";
             }
             if (timeSpan.Minutes > 0)
             {
                 var num = timeSpan.Minutes;
-                text3 = num.ToString() + " Minute";
+                minutes = num.ToString() + " Minute";
             }
             // Parts are joined with no separator, so 1 h 2 min 5 s reads "Running Time :1 Hour2
             // Minute5 Second". Zero hours or minutes are left out, seconds always appear, and
@@ -247,8 +247,8 @@ namespace cncbox
             this.runningTimeLabel.Text = string.Concat(new string[]
             {
                 "Running Time :",
-                text2,
-                text3,
+                hours,
+                minutes,
                 timeSpan.Seconds.ToString(),
                 " Second"
             });

@@ -9,19 +9,20 @@ namespace cncbox
     public class MeshData
     {
         // Bounds as minX, maxX, minY, maxY, minZ, maxZ (PointCollector.GetBounds).
-        public float[] float_0;
+        public float[] Bounds;
 
-        public bool bool_0;
+        // The fill is grey unless Coloured is set; then red where Red is set, else orange.
+        public bool Coloured;
 
-        public bool bool_1;
+        public bool Red;
 
         // One row of vertex ids per triangle (_3DTriangle.GetPointIndices).
-        public List<int[]> list_0;
+        public List<int[]> Triangles;
 
         // Vertices as x, y, z (PointCollector.getPointList).
-        public List<float[]> list_1;
+        public List<float[]> Vertices;
 
         // One normal per triangle (_3DTriangle.GetNormals).
-        public List<float[]> list_2;
+        public List<float[]> Normals;
     }
 }

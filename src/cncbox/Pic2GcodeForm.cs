@@ -354,11 +354,11 @@ namespace cncbox
             ContourOptimizer Gh = GetGerber(true);
             List<Easycode> gcEasyList = Gh.GetCommands();
             ESVG =new EasySvg(gcEasyList);
-                SVGEVA();
+                ApplySizeAndSpeed();
 
         }
         //获取gerber配置对象
-        private ContourOptimizer GetGerber(bool bool_0)
+        private ContourOptimizer GetGerber(bool withTolerance)
         {
             // resultant is the size of one line step. Example: a lineNum of 10 gives 0.1, and this
             // value is also given to the optimizer as Scale.
@@ -375,7 +375,7 @@ namespace cncbox
             var img = GetImage(arrayList, imaSca) as Bitmap;
             ContourOptimizer Gh = new ContourOptimizer(img);
             // Tolerance is 5 when true and 0 when false. Every call here passes true.
-            if (bool_0)
+            if (withTolerance)
             {
                 Gh.Tolerance = 5;
             }
@@ -389,52 +389,51 @@ namespace cncbox
             return Gh;
         }
         //处理矢量图pitrace
-        private Image GetImage(ArrayList arrayList_0, float float_0)
+        private Image GetImage(ArrayList traceList, float scale)
         {
-            Image image = new Bitmap((int)(float_0 * pic_mainShow.Image.Width), (int)(float_0 * pic_mainShow.Image.Height));
+            Image image = new Bitmap((int)(scale * pic_mainShow.Image.Width), (int)(scale * pic_mainShow.Image.Height));
             Graphics graphics = Graphics.FromImage(image);
             graphics.FillRectangle(new SolidBrush(Color.White), 0, 0, image.Width, image.Height);
             GraphicsPath graphicsPath = new GraphicsPath();
-            for (int i = 0; i < arrayList_0.Count; i++)
+            for (int i = 0; i < traceList.Count; i++)
             {
-                ArrayList arrayList = (ArrayList)arrayList_0[i];
-                GraphicsPath graphicsPath2 = null;
-                GraphicsPath path = null;
-                GraphicsPath graphicsPath3;
-                for (int j = 0; j < arrayList.Count; j++)
+                ArrayList curveGroup = (ArrayList)traceList[i];
+                GraphicsPath outerPath = null;
+                GraphicsPath holePath = null;
+                GraphicsPath path;
+                for (int j = 0; j < curveGroup.Count; j++)
                 {
                     // The first curve list of each group starts the path. Later lists are added to
                     // it unconnected, so under the default alternate fill mode the inner contours
                     // are left as holes.
                     if (j == 0)
                     {
-                        graphicsPath2 = new GraphicsPath();
-                        graphicsPath3 = graphicsPath2;
+                        outerPath = new GraphicsPath();
+                        path = outerPath;
                     }
                     else
                     {
-                        path = new GraphicsPath();
-                        graphicsPath3 = path;
+                        holePath = new GraphicsPath();
+                        path = holePath;
                     }
-                    Potrace.Curve[] array = (Potrace.Curve[])arrayList[j];
-                    var float_ = float_0;
-                    for (var k = 0; k < array.Length; k++)
+                    Potrace.Curve[] curves = (Potrace.Curve[])curveGroup[j];
+                    for (var k = 0; k < curves.Length; k++)
                     {
-                        if (array[k].Kind == Potrace.CurveKind.Bezier)
+                        if (curves[k].Kind == Potrace.CurveKind.Bezier)
                         {
-                            graphicsPath3.AddBezier((float)((float)array[k].A.x * float_), (float)((float)array[k].A.y * float_), (float)((float)array[k].ControlPointA.x * float_), (float)((float)array[k].ControlPointA.y * float_), (float)((float)array[k].ControlPointB.x * float_), (float)((float)array[k].ControlPointB.y * float_), (float)((float)array[k].B.x * float_), (float)((float)array[k].B.y * float_));
+                            path.AddBezier((float)curves[k].A.x * scale, (float)curves[k].A.y * scale, (float)curves[k].ControlPointA.x * scale, (float)curves[k].ControlPointA.y * scale, (float)curves[k].ControlPointB.x * scale, (float)curves[k].ControlPointB.y * scale, (float)curves[k].B.x * scale, (float)curves[k].B.y * scale);
                         }
                         else
                         {
-                            graphicsPath3.AddLine((float)((float)array[k].A.x * float_), (float)((float)array[k].A.y * float_), (float)((float)array[k].B.x * float_), (float)((float)array[k].B.y * float_));
+                            path.AddLine((float)curves[k].A.x * scale, (float)curves[k].A.y * scale, (float)curves[k].B.x * scale, (float)curves[k].B.y * scale);
                         }
                     }
                     if (j > 0)
                     {
-                        graphicsPath2.AddPath(path, false);
+                        outerPath.AddPath(holePath, false);
                     }
                 }
-                graphicsPath.AddPath(graphicsPath2, false);
+                graphicsPath.AddPath(outerPath, false);
             }
             graphics.FillPath(Brushes.Black, graphicsPath);
             return image;
@@ -457,7 +456,7 @@ namespace cncbox
                 ph2gh.Scale = 1;
                 List<Easycode> liste=ph2gh.GetPaths();   
                 ESVG = new EasySvg(liste);
-                SVGEVA();
+                ApplySizeAndSpeed();
             }
             catch (Exception ex)
             {
@@ -469,7 +468,7 @@ namespace cncbox
 
 
         }
-        private void SVGEVA()
+        private void ApplySizeAndSpeed()
         {
             // A parse error here goes on to the caller, so the run fails.
             ESVG.Speed = Convert.ToInt32(TextB_Speed.Text);
@@ -526,7 +525,7 @@ namespace cncbox
 
            
             ESVG = new EasySvg(pg.svg2code());
-            SVGEVA();
+            ApplySizeAndSpeed();
 
         }
 
@@ -586,7 +585,7 @@ namespace cncbox
             ESVG = new EasySvg(liste);
             ESVG.IsSpot = true;
             ESVG.CarvingTime = Convert.ToInt32(ComboB_CarvingTime.Text);
-            SVGEVA();
+            ApplySizeAndSpeed();
 
         }
 
@@ -667,7 +666,7 @@ namespace cncbox
                     ESVG = new EasySvg(gcEsyList);
                     ESVG.IsSpot = true;
                     ESVG.CarvingTime = Convert.ToInt32(ComboB_CarvingTime.Text);
-                    SVGEVA();
+                    ApplySizeAndSpeed();
                     // This mode runs on the UI thread and closes the dialog directly, while the other
                     // modes close it from their workers' completed handlers.
                     this.DialogResult = DialogResult.OK;

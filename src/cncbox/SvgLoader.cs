@@ -13,7 +13,7 @@ namespace cncbox
             this.path = path;
         }
 
-        public List<Easycode> method_3()
+        public List<Easycode> ReadPaths()
         {
             SVGLib.SvgDoc svgDoc = new SVGLib.SvgDoc();
             svgDoc.LoadFromFile(path);

@@ -48,7 +48,7 @@ namespace cncbox
             this.components = null;
             this.InitializeComponent();
             this.isAuto = auto;
-            this.method_0();
+            this.CheckForUpdate();
         }
         private void Update_Load(object sender, EventArgs e)
         {
@@ -65,7 +65,7 @@ namespace cncbox
         /// when the program is up to date or the check failed; at start-up a failure is thrown
         /// to the caller.
         /// </summary>
-        private void method_0()
+        private void CheckForUpdate()
         {
             string[] lines;
             try
@@ -114,7 +114,7 @@ namespace cncbox
             this.promptLabel.BackColor = System.Drawing.Color.Transparent;
             this.promptLabel.ForeColor = System.Drawing.Color.Black;
             this.promptLabel.Location = new System.Drawing.Point(82, 65);
-            this.promptLabel.Name = "dskinLabel_0";
+            this.promptLabel.Name = "promptLabel";
             this.promptLabel.Size = new System.Drawing.Size(336, 18);
             this.promptLabel.TabIndex = 4;
             this.promptLabel.Text = "检测到新版本，是否下载更新软件？";
@@ -130,7 +130,7 @@ namespace cncbox
             this.changeListBox.ItemRadius = 8;
             this.changeListBox.ItemWidth = 160;
             this.changeListBox.Location = new System.Drawing.Point(36, 92);
-            this.changeListBox.Name = "dskinListBox_0";
+            this.changeListBox.Name = "changeListBox";
             this.changeListBox.SelectedBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(239)))), ((int)(((byte)(250)))));
             this.changeListBox.SelectedItemBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(225)))), ((int)(((byte)(248)))));
             this.changeListBox.SelectedItemFont = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Bold);
@@ -147,7 +147,7 @@ namespace cncbox
             this.okButton.Font = new System.Drawing.Font("微软雅黑", 14.25F);
             this.okButton.HLightColor = System.Drawing.Color.FromArgb(((int)(((byte)(195)))), ((int)(((byte)(235)))), ((int)(((byte)(200)))));
             this.okButton.Location = new System.Drawing.Point(244, 258);
-            this.okButton.Name = "dskinButton_0";
+            this.okButton.Name = "okButton";
             this.okButton.PenColor = System.Drawing.Color.FromArgb(((int)(((byte)(82)))), ((int)(((byte)(209)))), ((int)(((byte)(106)))));
             this.okButton.Radius = 5;
             this.okButton.Size = new System.Drawing.Size(75, 27);
@@ -167,7 +167,7 @@ namespace cncbox
             this.titleToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.titleLabel});
             this.titleToolStrip.Location = new System.Drawing.Point(10, 54);
-            this.titleToolStrip.Name = "dskinToolStrip_0";
+            this.titleToolStrip.Name = "titleToolStrip";
             this.titleToolStrip.Size = new System.Drawing.Size(428, 30);
             this.titleToolStrip.SkinFile = null;
             this.titleToolStrip.TabIndex = 3;
@@ -176,7 +176,7 @@ namespace cncbox
             this.titleLabel.AutoSize = false;
             this.titleLabel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(255)))));
             this.titleLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(4)))), ((int)(((byte)(0)))), ((int)(((byte)(76)))));
-            this.titleLabel.Name = "dskinLabel_0";
+            this.titleLabel.Name = "titleLabel";
             this.titleLabel.Size = new System.Drawing.Size(420, 20);
             this.titleLabel.Text = "软件自动升级";
             this.titleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -187,7 +187,7 @@ namespace cncbox
             this.updatePictureBox.ImageLocation = "Images\\bg1.bmp";
             this.updatePictureBox.ImageRectangle = new System.Drawing.RectangleF(0F, 0F, 48F, 48F);
             this.updatePictureBox.Location = new System.Drawing.Point(28, 52);
-            this.updatePictureBox.Name = "dskinPictureBox_0";
+            this.updatePictureBox.Name = "updatePictureBox";
             this.updatePictureBox.Size = new System.Drawing.Size(44, 44);
             this.updatePictureBox.TabIndex = 2;
             this.updatePictureBox.TabStop = false;
@@ -195,7 +195,7 @@ namespace cncbox
             this.downloadHintLabel.BackColor = System.Drawing.Color.Transparent;
             this.downloadHintLabel.ForeColor = System.Drawing.Color.Black;
             this.downloadHintLabel.Location = new System.Drawing.Point(24, 216);
-            this.downloadHintLabel.Name = "dskinLabel_1";
+            this.downloadHintLabel.Name = "downloadHintLabel";
             this.downloadHintLabel.Size = new System.Drawing.Size(374, 26);
             this.downloadHintLabel.TabIndex = 4;
             this.downloadHintLabel.Text = "你可以到 http://www.update-site.example 下载最新版的软件。";

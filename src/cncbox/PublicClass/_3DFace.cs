@@ -8,7 +8,7 @@ namespace cncbox.PublicClass
 	/// </summary>
 	public class _3DFace
 	{
-		private List<int[]> list_0;
+		private List<int[]> faces;
 
 		/// <summary>
 		/// Returns 0 and links nothing if either index is negative. Once slots 3–5 are full, slot 6
@@ -20,44 +20,44 @@ namespace cncbox.PublicClass
 			{
 				return 0;
 			}
-			if (list_0[face1][3] == -1)
+			if (faces[face1][3] == -1)
 			{
-				list_0[face1][3] = face2;
+				faces[face1][3] = face2;
 			}
-			else if (list_0[face1][4] == -1)
+			else if (faces[face1][4] == -1)
 			{
-				list_0[face1][4] = face2;
+				faces[face1][4] = face2;
 			}
-			else if (list_0[face1][5] == -1)
+			else if (faces[face1][5] == -1)
 			{
-				list_0[face1][5] = face2;
-			}
-			else
-			{
-				list_0[face1][6] = face2;
-			}
-			if (list_0[face2][3] == -1)
-			{
-				list_0[face2][3] = face1;
-			}
-			else if (list_0[face2][4] == -1)
-			{
-				list_0[face2][4] = face1;
-			}
-			else if (list_0[face2][5] == -1)
-			{
-				list_0[face2][5] = face1;
+				faces[face1][5] = face2;
 			}
 			else
 			{
-				list_0[face2][6] = face1;
+				faces[face1][6] = face2;
+			}
+			if (faces[face2][3] == -1)
+			{
+				faces[face2][3] = face1;
+			}
+			else if (faces[face2][4] == -1)
+			{
+				faces[face2][4] = face1;
+			}
+			else if (faces[face2][5] == -1)
+			{
+				faces[face2][5] = face1;
+			}
+			else
+			{
+				faces[face2][6] = face1;
 			}
 			return 1;
 		}
 
 		internal List<int[]> GetFaces()
 		{
-			return list_0;
+			return faces;
 		}
 
 		/// <summary>
@@ -66,51 +66,51 @@ namespace cncbox.PublicClass
 		/// </summary>
 		public int handleLine(int point1, int point2, int point3)
 		{
-			int[] array2 = new int[8] { point1, point2, point3, -1, -1, -1, -1, 0 };
-			if (list_0.Count == 0)
+			int[] face = new int[8] { point1, point2, point3, -1, -1, -1, -1, 0 };
+			if (faces.Count == 0)
 			{
-				list_0.Add(array2);
-				return list_0.Count - 1;
+				faces.Add(face);
+				return faces.Count - 1;
 			}
-			for (int i = 0; i < list_0.Count; i++)
+			for (int i = 0; i < faces.Count; i++)
 			{
-				if (list_0[i][0] == array2[0] && list_0[i][1] == array2[1] && list_0[i][2] == array2[2])
+				if (faces[i][0] == face[0] && faces[i][1] == face[1] && faces[i][2] == face[2])
 				{
 					return i;
 				}
-				if (list_0[i][0] == array2[0] && list_0[i][1] == array2[2] && list_0[i][2] == array2[1])
+				if (faces[i][0] == face[0] && faces[i][1] == face[2] && faces[i][2] == face[1])
 				{
 					return i;
 				}
-				if (list_0[i][0] == array2[1] && list_0[i][1] == array2[0] && list_0[i][2] == array2[2])
+				if (faces[i][0] == face[1] && faces[i][1] == face[0] && faces[i][2] == face[2])
 				{
 					return i;
 				}
-				if (list_0[i][0] == array2[1] && list_0[i][1] == array2[2] && list_0[i][2] == array2[0])
+				if (faces[i][0] == face[1] && faces[i][1] == face[2] && faces[i][2] == face[0])
 				{
 					return i;
 				}
-				if (list_0[i][0] == array2[2] && list_0[i][1] == array2[0] && list_0[i][2] == array2[1])
+				if (faces[i][0] == face[2] && faces[i][1] == face[0] && faces[i][2] == face[1])
 				{
 					return i;
 				}
-				if (list_0[i][0] == array2[2] && list_0[i][1] == array2[1] && list_0[i][2] == array2[0])
+				if (faces[i][0] == face[2] && faces[i][1] == face[1] && faces[i][2] == face[0])
 				{
 					return i;
 				}
 				// On the last pass this sets slot 7 to the new face's own index.
-				if (i == list_0.Count - 1)
+				if (i == faces.Count - 1)
 				{
-					array2[7] = i + 1;
+					face[7] = i + 1;
 				}
 			}
-			list_0.Add(array2);
-			return list_0.Count - 1;
+			faces.Add(face);
+			return faces.Count - 1;
 		}
 
 		public _3DFace()
 		{
-			list_0 = new List<int[]>();
+			faces = new List<int[]>();
 		}
 	}
 }

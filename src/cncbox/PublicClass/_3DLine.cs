@@ -8,30 +8,30 @@ namespace cncbox.PublicClass
 	/// </summary>
 	public class _3DLine
 	{
-		private List<int[]> list_0;
+		private List<int[]> lines;
 
 		/// <summary>
 		/// Fills the first free face slot. Once slots 2 and 3 are full, slot 4 is overwritten.
 		/// </summary>
 		public void addConnectionFace(int p, int face)
 		{
-			if (list_0[p][2] == -1)
+			if (lines[p][2] == -1)
 			{
-				list_0[p][2] = face;
+				lines[p][2] = face;
 			}
-			else if (list_0[p][3] == -1)
+			else if (lines[p][3] == -1)
 			{
-				list_0[p][3] = face;
+				lines[p][3] = face;
 			}
 			else
 			{
-				list_0[p][4] = face;
+				lines[p][4] = face;
 			}
 		}
 
 		internal List<int[]> GetLines()
 		{
-			return list_0;
+			return lines;
 		}
 
 		/// <summary>
@@ -40,34 +40,34 @@ namespace cncbox.PublicClass
 		/// </summary>
 		public int handleLine(int p1, int p2)
 		{
-			int[] array2 = new int[6] { p1, p2, -1, -1, -1, 0 };
-			if (list_0.Count == 0)
+			int[] line = new int[6] { p1, p2, -1, -1, -1, 0 };
+			if (lines.Count == 0)
 			{
-				list_0.Add(array2);
-				return list_0.Count - 1;
+				lines.Add(line);
+				return lines.Count - 1;
 			}
-			for (int i = 0; i < list_0.Count; i++)
+			for (int i = 0; i < lines.Count; i++)
 			{
-				if (list_0[i][0] == array2[0] && list_0[i][1] == array2[1])
+				if (lines[i][0] == line[0] && lines[i][1] == line[1])
 				{
 					return i;
 				}
-				if (list_0[i][0] == array2[1] && list_0[i][1] == array2[0])
+				if (lines[i][0] == line[1] && lines[i][1] == line[0])
 				{
 					return i;
 				}
-				if (i == list_0.Count - 1)
+				if (i == lines.Count - 1)
 				{
-					array2[5] = i + 1;
+					line[5] = i + 1;
 				}
 			}
-			list_0.Add(array2);
-			return list_0.Count - 1;
+			lines.Add(line);
+			return lines.Count - 1;
 		}
 
 		public _3DLine()
 		{
-			list_0 = new List<int[]>();
+			lines = new List<int[]>();
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace cncbox.PublicClass
 		/// </summary>
 		public void makeFinalyList(int point1, int point2, int point3, int line1, int line2, int line3, int face, float normalx, float normaly, float normalz)
 		{
-			int[] item = new int[7]
+			int[] indices = new int[7]
 			{
 				point1,
 				point2,
@@ -34,15 +34,15 @@ namespace cncbox.PublicClass
 				line3,
 				face
 			};
-			float[] item2 = new float[3]
+			float[] normal = new float[3]
 			{
 				normalx,
 				normaly,
 				normalz
 			};
 			// Added together, so row i of each list describes the same triangle.
-			pointIndices.Add(item);
-			normals.Add(item2);
+			pointIndices.Add(indices);
+			normals.Add(normal);
 		}
 	}
 }
