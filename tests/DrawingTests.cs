@@ -117,12 +117,12 @@ namespace cncbox.Tests
             Pic2GcodeForm dialog = OpenPicture(form, picture);
             Func<int, int, Color> pixel = (x, y) => Ui.Run(() => ((Bitmap)Ui.Control<PictureBox>(dialog, "pic_mainShow").Image).GetPixel(x, y));
             Assert.Equal(255, pixel(50, 20).R);
-            Ui.Run(() => Ui.Click(dialog, "dskinButton3_Click"));
+            Ui.Run(() => Ui.Click(dialog, "Bu_Horizontal_Click"));
             Assert.Equal(0, pixel(50, 20).R);
             Assert.Equal(255, pixel(50, 36).R);
-            Ui.Run(() => Ui.Click(dialog, "dskinButton2_Click"));
+            Ui.Run(() => Ui.Click(dialog, "Bu_Vertical_Click"));
             Assert.Equal(0, pixel(50, 36).R);
-            Ui.Run(() => Ui.Click(dialog, "dskinButton1_Click"));
+            Ui.Run(() => Ui.Click(dialog, "Bu_BlackWhite_Click"));
             Assert.Equal(255, pixel(50, 36).R);
             Ui.Run(() => Ui.Control<TrackBar>(dialog, "TrackBar_BrakeValue").Value = 255);
             Assert.Equal(0, pixel(50, 20).R);

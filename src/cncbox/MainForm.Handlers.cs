@@ -27,7 +27,7 @@ namespace cncbox
 			gl.Clear(16640u);
 			gl.MatrixMode(5888u);
 			gl.LoadIdentity();
-			bool flag = this.pathSegmentCount == 1;
+			bool flag = this.projectionMode == 1;
 			if (flag)
 			{
 				gl.Color(1f, 1f, 1f);
@@ -48,36 +48,36 @@ namespace cncbox
 			}
 			gl.MatrixMode(5889u);
 			gl.LoadIdentity();
-			bool flag2 = this.pathSegmentCount == 0;
+			bool flag2 = this.projectionMode == 0;
 			if (flag2)
 			{
-				gl.Perspective((double)(45f + (float)this.pathStartIndex), (double)((float)this.previewControl.Width / (float)this.previewControl.Height), 1.0, 1000.0);
+				gl.Perspective((double)(45f + (float)this.zoomOffset), (double)((float)this.previewControl.Width / (float)this.previewControl.Height), 1.0, 1000.0);
 			}
 			else
 			{
 				bool flag3 = this.previewControl.Width <= this.previewControl.Height;
 				if (flag3)
 				{
-					// Half-extent sceneWidth + pathStartIndex goes on one axis and the other is
+					// Half-extent sceneWidth + zoomOffset goes on one axis and the other is
 					// scaled by the control's aspect ratio, so units stay square. For example, 100
 					// on an 800x400 control gives x ±200 and y ±100.
-					gl.Ortho((double)(-(double)(this.sceneWidth + this.pathStartIndex)), (double)(this.sceneWidth + this.pathStartIndex), (double)(-(double)(this.sceneWidth + this.pathStartIndex) * this.previewControl.Height) / (double)this.previewControl.Width, (double)((this.sceneWidth + this.pathStartIndex) * this.previewControl.Height) / (double)this.previewControl.Width, -1000.0, 1000.0);
+					gl.Ortho((double)(-(double)(this.sceneWidth + this.zoomOffset)), (double)(this.sceneWidth + this.zoomOffset), (double)(-(double)(this.sceneWidth + this.zoomOffset) * this.previewControl.Height) / (double)this.previewControl.Width, (double)((this.sceneWidth + this.zoomOffset) * this.previewControl.Height) / (double)this.previewControl.Width, -1000.0, 1000.0);
 				}
 				else
 				{
-					gl.Ortho((double)(-(double)(this.sceneWidth + this.pathStartIndex) * this.previewControl.Width) / (double)this.previewControl.Height, (double)((this.sceneWidth + this.pathStartIndex) * this.previewControl.Width) / (double)this.previewControl.Height, (double)(-(double)(this.sceneWidth + this.pathStartIndex)), (double)(this.sceneWidth + this.pathStartIndex), -1000.0, 1000.0);
+					gl.Ortho((double)(-(double)(this.sceneWidth + this.zoomOffset) * this.previewControl.Width) / (double)this.previewControl.Height, (double)((this.sceneWidth + this.zoomOffset) * this.previewControl.Width) / (double)this.previewControl.Height, (double)(-(double)(this.sceneWidth + this.zoomOffset)), (double)(this.sceneWidth + this.zoomOffset), -1000.0, 1000.0);
 				}
 			}
-			// Eye at y = -400 looks along +Y with Z up. zoomFactor and rotationAngle shift eye and
+			// Eye at y = -400 looks along +Y with Z up. panX and panY shift eye and
 			// target by the same amount, so they pan the view rather than turn it.
-			gl.LookAt(0.0 - this.zoomFactor, -400.0, 0.0 + this.rotationAngle, 0.0 - this.zoomFactor, 0.0, 0.0 + this.rotationAngle, 0.0, 0.0, 1.0);
+			gl.LookAt(0.0 - this.panX, -400.0, 0.0 + this.panY, 0.0 - this.panX, 0.0, 0.0 + this.panY, 0.0, 0.0, 1.0);
 			gl.MatrixMode(5888u);
 			gl.LoadIdentity();
-			gl.Rotate(this.viewOffsetX, 0f, 0f, 1f);
-			// Second tilt is about the axis (cursorX, -cursorY, 0), and cursorX/cursorY are
-			// recomputed as cos/sin of viewOffsetX whenever it changes. With viewOffsetX = 0 the
-			// axis is (1, 0, 0), so viewOffsetY tilts about X.
-			gl.Rotate(this.viewOffsetY, this.cursorX, -this.cursorY, 0f);
+			gl.Rotate(this.turnAngle, 0f, 0f, 1f);
+			// Second tilt is about the axis (tiltAxisX, -tiltAxisY, 0), and tiltAxisX/tiltAxisY are
+			// recomputed as cos/sin of turnAngle whenever it changes. With turnAngle = 0 the
+			// axis is (1, 0, 0), so tiltAngle tilts about X.
+			gl.Rotate(this.tiltAngle, this.tiltAxisX, -this.tiltAxisY, 0f);
 			gl.Color(0.8f, 0.8f, 0.8f);
 			gl.LineWidth(1f);
 			gl.Begin(1u);
@@ -156,7 +156,7 @@ namespace cncbox
 						bool flag9 = easycode.Command.Contains("M");
 						if (flag9)
 						{
-							bool flag10 = this.isLogEnabled;
+							bool flag10 = this.markMoves;
 							if (flag10)
 							{
 								gl.Color(1f, 0f, 0f, moveAlpha);
@@ -216,15 +216,15 @@ namespace cncbox
 				gl.Enable(3553u);
 				gl.Begin(7u);
 				gl.TexCoord(0f, 1f);
-				// The quad's half-size is dataBitsIndex / 20 by serialBaudIndex / 20, using
-				// integer division. It is centred on commandLineCount and retryCount.
-				gl.Vertex((float)(-(float)(this.dataBitsIndex / 20) + this.commandLineCount), (float)(-(float)(this.serialBaudIndex / 20) + this.retryCount), 1f);
+				// The quad's half-size is textureWidth / 20 by textureHeight / 20, using
+				// integer division. It is centred on textureX and textureY.
+				gl.Vertex((float)(-(float)(this.textureWidth / 20) + this.textureX), (float)(-(float)(this.textureHeight / 20) + this.textureY), 1f);
 				gl.TexCoord(1f, 1f);
-				gl.Vertex((float)(this.dataBitsIndex / 20 + this.commandLineCount), (float)(-(float)(this.serialBaudIndex / 20) + this.retryCount), 1f);
+				gl.Vertex((float)(this.textureWidth / 20 + this.textureX), (float)(-(float)(this.textureHeight / 20) + this.textureY), 1f);
 				gl.TexCoord(1f, 0f);
-				gl.Vertex((float)(this.dataBitsIndex / 20 + this.commandLineCount), (float)(this.serialBaudIndex / 20 + this.retryCount), 1f);
+				gl.Vertex((float)(this.textureWidth / 20 + this.textureX), (float)(this.textureHeight / 20 + this.textureY), 1f);
 				gl.TexCoord(0f, 0f);
-				gl.Vertex((float)(-(float)(this.dataBitsIndex / 20) + this.commandLineCount), (float)(this.serialBaudIndex / 20 + this.retryCount), 1f);
+				gl.Vertex((float)(-(float)(this.textureWidth / 20) + this.textureX), (float)(this.textureHeight / 20 + this.textureY), 1f);
 				gl.End();
 				gl.Disable(3553u);
 			}
@@ -273,11 +273,11 @@ namespace cncbox
 				gl.Enable(2852u);
 				gl.Begin(3u);
 				gl.Color(1f, 0f, 0.1f);
-				gl.Vertex(this.minZ, this.maxY, 0.0);
-				gl.Vertex(this.plungeDepth, this.maxY, 0.0);
-				gl.Vertex(this.plungeDepth, this.feedRate, 0.0);
-				gl.Vertex(this.minZ, this.feedRate, 0.0);
-				gl.Vertex(this.minZ, this.maxY, 0.0);
+				gl.Vertex(this.frameLeft, this.frameBottom, 0.0);
+				gl.Vertex(this.frameRight, this.frameBottom, 0.0);
+				gl.Vertex(this.frameRight, this.frameTop, 0.0);
+				gl.Vertex(this.frameLeft, this.frameTop, 0.0);
+				gl.Vertex(this.frameLeft, this.frameBottom, 0.0);
 				gl.End();
 				gl.Disable(2852u);
 				for (int i = 0; i < this.renderItems.Count; i++)
@@ -323,9 +323,9 @@ namespace cncbox
 			bool flag21 = this.toolIndex == 1;
 			if (flag21)
 			{
-				for (int k = 0; k < this.sentCommands.Count; k++)
+				for (int k = 0; k < this.meshes.Count; k++)
 				{
-					MeshData mesh = (MeshData)this.sentCommands[k];
+					MeshData mesh = (MeshData)this.meshes[k];
 					bool flag22 = this.lastSentLineNumber == 0;
 					if (flag22)
 					{
@@ -363,7 +363,7 @@ namespace cncbox
 						gl.End();
 					}
 					gl.Disable(2852u);
-					bool flag23 = k == this.selectedPathIndex;
+					bool flag23 = k == this.selectedMeshIndex;
 					if (flag23)
 					{
 						gl.Color(1f, 0f, 0.3f);
@@ -508,7 +508,7 @@ namespace cncbox
 		}
 		private void previewControl_MouseDown(object sender, MouseEventArgs e)
 		{
-			this.scrollOffset = 1;
+			this.previewMouseDown = 1;
 			this.lastMouseLocation = e.Location;
 		}
 
@@ -522,15 +522,15 @@ namespace cncbox
 				{
 					// The reset relies on exact equality, so it only happens when 3-degree steps
 					// land exactly on ±360, which they do from 0 after 120 steps.
-					bool flag2 = this.viewOffsetX == 360f || this.viewOffsetX == -360f;
+					bool flag2 = this.turnAngle == 360f || this.turnAngle == -360f;
 					if (flag2)
 					{
-						this.viewOffsetX = 0f;
+						this.turnAngle = 0f;
 					}
-					bool flag3 = this.viewOffsetY == 360f || this.viewOffsetY == -360f;
+					bool flag3 = this.tiltAngle == 360f || this.tiltAngle == -360f;
 					if (flag3)
 					{
-						this.viewOffsetY = 0f;
+						this.tiltAngle = 0f;
 					}
 					Point location = e.Location;
 					bool flag4 = this.lastMouseLocation.X != location.X;
@@ -539,14 +539,14 @@ namespace cncbox
 						bool flag5 = this.lastMouseLocation.X < location.X;
 						if (flag5)
 						{
-							this.viewOffsetX += 3f;
+							this.turnAngle += 3f;
 						}
 						else
 						{
-							this.viewOffsetX -= 3f;
+							this.turnAngle -= 3f;
 						}
-						this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
-						this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+						this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
+						this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
 					}
 					bool flag6 = this.lastMouseLocation.Y != location.Y;
 					if (flag6)
@@ -554,11 +554,11 @@ namespace cncbox
 						bool flag7 = this.lastMouseLocation.Y < location.Y;
 						if (flag7)
 						{
-							this.viewOffsetY += 3f;
+							this.tiltAngle += 3f;
 						}
 						else
 						{
-							this.viewOffsetY -= 3f;
+							this.tiltAngle -= 3f;
 						}
 					}
 					this.lastMouseLocation = location;
@@ -571,12 +571,12 @@ namespace cncbox
 					if (flag9)
 					{
 						// Middle drag pans by one unit per 2.9 pixels.
-						this.zoomFactor += (double)(location2.X - this.lastMouseLocation.X) / 2.9;
+						this.panX += (double)(location2.X - this.lastMouseLocation.X) / 2.9;
 					}
 					bool flag10 = this.lastMouseLocation.Y != location2.Y;
 					if (flag10)
 					{
-						this.rotationAngle += (double)(location2.Y - this.lastMouseLocation.Y) / 2.9;
+						this.panY += (double)(location2.Y - this.lastMouseLocation.Y) / 2.9;
 					}
 					this.lastMouseLocation = location2;
 				}
@@ -585,118 +585,118 @@ namespace cncbox
 
 		private void previewControl_MouseUp(object sender, MouseEventArgs e)
 		{
-			this.scrollOffset = 0;
+			this.previewMouseDown = 0;
 		}
 
 		private void MainForm_MouseWheel(object sender, MouseEventArgs e)
 		{
-			bool flag = this.pathSegmentCount == 0;
+			bool flag = this.projectionMode == 0;
 			if (flag)
 			{
-				this.pathStartIndex += e.Delta / 50;
+				this.zoomOffset += e.Delta / 50;
 				// Each 120-unit wheel notch changes the field of view by 2 degrees. The step is
 				// undone if it would take the angle below 1 or above 155.
-				bool flag2 = 45f + (float)this.pathStartIndex < 1f || 40f + (float)this.pathStartIndex > 150f;
+				bool flag2 = 45f + (float)this.zoomOffset < 1f || 40f + (float)this.zoomOffset > 150f;
 				if (flag2)
 				{
-					this.pathStartIndex -= e.Delta / 50;
+					this.zoomOffset -= e.Delta / 50;
 				}
 			}
 			else
 			{
 				// In orthographic mode each 120-unit notch changes the half-extent by 4, and the
 				// result is kept within 1..250.
-				this.pathStartIndex += e.Delta / 30;
-				bool flag3 = this.sceneWidth + this.pathStartIndex < 1 || this.sceneWidth + this.pathStartIndex > 250;
+				this.zoomOffset += e.Delta / 30;
+				bool flag3 = this.sceneWidth + this.zoomOffset < 1 || this.sceneWidth + this.zoomOffset > 250;
 				if (flag3)
 				{
-					this.pathStartIndex -= e.Delta / 30;
+					this.zoomOffset -= e.Delta / 30;
 				}
 			}
 		}
 		private void loadSampleButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.pendingPathIndex == 0;
+			bool flag = this.zoomPreset == 0;
 			if (flag)
 			{
-				// pathStartIndex is 0 when pendingPathIndex is 0. Otherwise it gets a preset: 20
+				// zoomOffset is 0 when zoomPreset is 0. Otherwise it gets a preset: 20
 				// for perspective and 50 for orthographic.
-				this.pathStartIndex = 0;
+				this.zoomOffset = 0;
 			}
 			else
 			{
-				bool flag2 = this.pathSegmentCount == 0;
+				bool flag2 = this.projectionMode == 0;
 				if (flag2)
 				{
-					this.pathStartIndex = 20;
+					this.zoomOffset = 20;
 				}
 				else
 				{
-					this.pathStartIndex = 50;
+					this.zoomOffset = 50;
 				}
 			}
-			this.zoomFactor = 0.0;
-			this.rotationAngle = 0.0;
-			this.viewOffsetX = 0f;
-			this.viewOffsetY = 90f;
-			// viewOffsetX is set first because the tilt axis used in previewControl_OpenGLDraw is derived from
+			this.panX = 0.0;
+			this.panY = 0.0;
+			this.turnAngle = 0f;
+			this.tiltAngle = 90f;
+			// turnAngle is set first because the tilt axis used in previewControl_OpenGLDraw is derived from
 			// it.
-			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
-			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+			this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
+			this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
 		}
 
 		private void rotateButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.pendingPathIndex == 0;
+			bool flag = this.zoomPreset == 0;
 			if (flag)
 			{
-				this.pathStartIndex = 0;
+				this.zoomOffset = 0;
 			}
 			else
 			{
-				bool flag2 = this.pathSegmentCount == 0;
+				bool flag2 = this.projectionMode == 0;
 				if (flag2)
 				{
-					this.pathStartIndex = 20;
+					this.zoomOffset = 20;
 				}
 				else
 				{
-					this.pathStartIndex = 50;
+					this.zoomOffset = 50;
 				}
 			}
-			this.zoomFactor = 0.0;
-			this.rotationAngle = 0.0;
-			this.viewOffsetY = 0f;
-			this.viewOffsetX = 50f;
-			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
-			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+			this.panX = 0.0;
+			this.panY = 0.0;
+			this.tiltAngle = 0f;
+			this.turnAngle = 50f;
+			this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
+			this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
 		}
 
 		private void resetViewButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.pendingPathIndex == 0;
+			bool flag = this.zoomPreset == 0;
 			if (flag)
 			{
-				this.pathStartIndex = 0;
+				this.zoomOffset = 0;
 			}
 			else
 			{
-				bool flag2 = this.pathSegmentCount == 0;
+				bool flag2 = this.projectionMode == 0;
 				if (flag2)
 				{
-					this.pathStartIndex = 30;
+					this.zoomOffset = 30;
 				}
 				else
 				{
-					this.pathStartIndex = 50;
+					this.zoomOffset = 50;
 				}
 			}
-			this.zoomFactor = 0.0;
-			this.rotationAngle = 0.0;
-			this.viewOffsetX = 0f;
-			this.viewOffsetY = 0f;
-			this.cursorX = (float)Math.Cos((double)(this.viewOffsetX / 180f) * 3.141592653589793);
-			this.cursorY = (float)Math.Sin((double)(this.viewOffsetX / 180f) * 3.141592653589793);
+			this.panX = 0.0;
+			this.panY = 0.0;
+			this.turnAngle = 0f;
+			this.tiltAngle = 0f;
+			this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
+			this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
 		}
 
 		private void jogZDownButton_Click(object sender, EventArgs e)
@@ -754,7 +754,7 @@ namespace cncbox
 					this.AddLogMessage("No Data Generate", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
 				}
 			}
-			this.loadform();
+			this.LoadFavorites();
 		}
 		private void zeroButton_Click(object sender, EventArgs e)
 		{
@@ -767,13 +767,13 @@ namespace cncbox
 				this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
 				double num = double.Parse(this.svgDocument.SizeWidth.ToString());
 				this.svgDocument.scale(num / this.svgDocument.maxX);
-				// Whether X and Y are flipped depends on isJobRunning and isConnected.
-				bool invertX = this.isJobRunning;
+				// Whether X and Y are flipped depends on invertTextX and invertTextY.
+				bool invertX = this.invertTextX;
 				if (invertX)
 				{
 					this.svgDocument.InvertX();
 				}
-				bool invertY = this.isConnected;
+				bool invertY = this.invertTextY;
 				if (invertY)
 				{
 					this.svgDocument.InvertY();
@@ -928,17 +928,17 @@ namespace cncbox
 							stringBuilder = this.BuildPathGcode();
 						}
 						// Splitting on both CR and LF with empty entries removed keeps CRLF
-						// endings from producing blank lines, so totalPathLength equals the number
+						// endings from producing blank lines, so totalLines equals the number
 						// of lines sent.
 						string[] array = stringBuilder.ToString().Split(new char[]
 						{
 							'\r',
 							'\n'
 						}, StringSplitOptions.RemoveEmptyEntries);
-						this.totalPathLength = (double)array.Length;
+						this.totalLines = (double)array.Length;
 						this.jobStartTime = DateTime.Now;
 						this.AddLogMessage("Start Caving...", LogMessageLevel.MsgNormal, BrushImageKind.Success);
-						this.AddLogMessage("Totall" + this.totalPathLength + "Lines", LogMessageLevel.MsgNormal, BrushImageKind.Success);
+						this.AddLogMessage("Totall" + this.totalLines + "Lines", LogMessageLevel.MsgNormal, BrushImageKind.Success);
 						this.currentPathIndex = -1;
 						this.engravingWorker.RunWorkerAsync(array);
 						this.jogUpButton.Text = "Stop";
@@ -1074,7 +1074,7 @@ namespace cncbox
 		private void SendCommands(List<string> commands)
 		{
 			string[] array = commands.ToArray();
-			this.totalPathLength = (double)array.Length;
+			this.totalLines = (double)array.Length;
 			this.engravingJob.SetPortName(this.portComboBox.Text);
 			this.jobStartTime = DateTime.Now;
 			// RunWorkerAsync throws InvalidOperationException while engravingWorker is still busy.
@@ -1345,7 +1345,7 @@ namespace cncbox
 		}
 
 		/// <summary>Fills the picture library list with the pictures of the Favorites folder.</summary>
-		private void loadform()
+		private void LoadFavorites()
 		{
 			this.pathListBox.Items.Clear();
 			if (Directory.Exists(Pic2GcodeForm.FavoritesFolder))
@@ -1374,7 +1374,7 @@ namespace cncbox
 		/// Shows the window in the stored language ("CN", "CHT" or "En") by applying MainForm's
 		/// resources again for that culture.
 		/// </summary>
-		private void ApplyStoredSetting(string language)
+		private void ApplyLanguage(string language)
 		{
 			Dictionary<string, string> cultures = new Dictionary<string, string> { { "CN", "zh-CN" }, { "CHT", "zh-TW" }, { "En", "en" } };
 			string culture;
@@ -1405,7 +1405,7 @@ namespace cncbox
 		{
 			this.settingsDataTable.AsEnumerable().First(p => p.Field<string>("parameter") == "baud")["value"] = language;
 			this.settingsTable.Update();
-			this.ApplyStoredSetting(language);
+			this.ApplyLanguage(language);
 		}
 
 		private void deletePathItem_Click(object sender, EventArgs e)

@@ -30,12 +30,12 @@ namespace cncbox
             this.sceneHeight = 340;
             this.sceneDepth = 440;
             this.pathPoints = new ArrayList();
-            this.sentCommands = new ArrayList();
+            this.meshes = new ArrayList();
             this.gridTexture = new SharpGL.SceneGraph.Assets.Texture();
             this.renderItems = new ArrayList();
-            // The connection flag starts out true before any port has been opened.
-            this.isConnected = true;
-            this.isLogEnabled = true;
+            // Text drawings are flipped in Y, and travel moves are marked in the preview.
+            this.invertTextY = true;
+            this.markMoves = true;
             this.machinePort = new SerialPort();
             this.responseBuffer = new StringBuilder();
             this.lastResponse = "";
@@ -80,7 +80,7 @@ namespace cncbox
             this.loadSampleButton_Click(new object(), new EventArgs());
             this.progressBar.Text = "";
             this.mainTabControl.SelectedIndex = 0;
-            this.loadform();
+            this.LoadFavorites();
             this.UpdateDrawingInfo();
         }
 
@@ -186,7 +186,7 @@ namespace cncbox
             {
                 this.invertAxisCheckBox.Checked = false;
             }
-            this.ApplyStoredSetting((from p in this.settingsDataTable.AsEnumerable()
+            this.ApplyLanguage((from p in this.settingsDataTable.AsEnumerable()
                                      where p.Field<string>("parameter") == "baud"
                                      select p).First<DataRow>().Field<string>("value"));
         }
@@ -221,11 +221,11 @@ namespace cncbox
                 }
             }
             this.AddLogMessage("Send " + parts[0], LogMessageLevel.OK, BrushImageKind.Success);
-            // ProgressPercentage carries a count measured against totalPathLength, not a
-            // percentage; 250 of a total of 1000 shows 25. totalPathLength must be non-zero before
+            // ProgressPercentage carries a count measured against totalLines, not a
+            // percentage; 250 of a total of 1000 shows 25. totalLines must be non-zero before
             // the job reports, since a zero divisor gives a non-finite double and the int cast of
             // that has no defined result.
-            this.progressBar.Value = (int)(e.ProgressPercentage * 100d / this.totalPathLength);
+            this.progressBar.Value = (int)(e.ProgressPercentage * 100d / this.totalLines);
             // jobStartTime has to be set when the job starts; otherwise the elapsed time is
             // measured from DateTime.MinValue.
             TimeSpan timeSpan = DateTime.Now - this.jobStartTime;
@@ -345,13 +345,13 @@ namespace cncbox
             this.portScanWorker.RunWorkerAsync(portNames);
         }
 
-        private int scrollOffset;
+        private int previewMouseDown;
 
         private Point lastMouseLocation;
 
         private int scrollStep;
 
-        private int pendingPathIndex;
+        private int zoomPreset;
 
         private EngravingJob engravingJob;
 
@@ -361,7 +361,7 @@ namespace cncbox
 
         private string homeCommand;
 
-        private double totalPathLength;
+        private double totalLines;
 
         private DateTime jobStartTime;
 
@@ -373,31 +373,31 @@ namespace cncbox
 
         private string pendingText;
 
-        private int pathSegmentCount;
+        private int projectionMode;
 
         private int lastSentLineNumber;
 
         private int jobProgressValue;
 
-        private int pathStartIndex;
+        private int zoomOffset;
 
         private int sceneWidth;
 
-        private double zoomFactor;
+        private double panX;
 
-        private double rotationAngle;
+        private double panY;
 
-        private float viewOffsetX;
+        private float turnAngle;
 
-        private float viewOffsetY;
+        private float tiltAngle;
 
         private int sceneHeight;
 
         private int sceneDepth;
 
-        private float cursorX;
+        private float tiltAxisX;
 
-        private float cursorY;
+        private float tiltAxisY;
 
         private int pointCounter;
 
@@ -409,31 +409,31 @@ namespace cncbox
 
         private double minY;
 
-        private double maxY;
+        private double frameBottom;
 
-        private double minZ;
+        private double frameLeft;
 
         private double maxZ;
 
-        private double feedRate;
+        private double frameTop;
 
-        private double plungeDepth;
+        private double frameRight;
 
-        private int selectedPathIndex;
+        private int selectedMeshIndex;
 
         private ArrayList toolPaths;
 
         private int toolIndex;
 
-        private ArrayList sentCommands;
+        private ArrayList meshes;
 
-        private int commandLineCount;
+        private int textureX;
 
-        private int retryCount;
+        private int textureY;
 
-        private int serialBaudIndex;
+        private int textureHeight;
 
-        private int dataBitsIndex;
+        private int textureWidth;
 
         private int stopBitsIndex;
 
@@ -443,11 +443,11 @@ namespace cncbox
 
         private EasySvg svgDocument;
 
-        private bool isJobRunning;
+        private bool invertTextX;
 
-        private bool isConnected;
+        private bool invertTextY;
 
-        private bool isLogEnabled;
+        private bool markMoves;
 
         private SerialPort machinePort;
 

@@ -312,7 +312,7 @@ namespace cncbox
 
 
 
-        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        private void TrackBar_BrakeValue_ValueChanged(object sender, EventArgs e)
         {
             ThreSholdValue(TrackBar_BrakeValue.Value);
         }
@@ -529,7 +529,7 @@ namespace cncbox
 
         }
 
-        private void dskinButton3_Click(object sender, EventArgs e)
+        private void Bu_Horizontal_Click(object sender, EventArgs e)
         {
             // The flip acts on the displayed image in place, so it carries into the traced modes,
             // which read pic_mainShow.Image.
@@ -537,7 +537,7 @@ namespace cncbox
             pic_mainShow.Refresh();
         }
 
-        private void dskinButton1_Click(object sender, EventArgs e)
+        private void Bu_BlackWhite_Click(object sender, EventArgs e)
         {
             pic_mainShow.Image = RePic(new Bitmap(pic_mainShow.Image));
         }
@@ -566,7 +566,7 @@ namespace cncbox
             }
             return bm;
         }
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
         {
             BitmapTracer Gh = new BitmapTracer();
             Gh.LineNum = double.Parse(this.ComboB_lineNum.Text);
@@ -625,7 +625,7 @@ namespace cncbox
             newBitmap.UnlockBits(newData);
             return newBitmap;
         }
-        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void backgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             bgWorker_Pic2svg_RunWorkerCompleted(sender, e);
         }
@@ -831,22 +831,22 @@ namespace cncbox
            
         }
 
-        private void dSkinRadioBu_LunKuo_CheckedChanged(object sender, EventArgs e)
+        private void RadioBu_LunKuo_CheckedChanged(object sender, EventArgs e)
         {
             SelectWay();
         }
 
-        private void dSkinRadioBu_HuiDu_CheckedChanged(object sender, EventArgs e)
+        private void RadioBu_HuiDu_CheckedChanged(object sender, EventArgs e)
         {
             SelectWay();
         }
 
-        private void dSkinRadioBu_ZhuDian_CheckedChanged(object sender, EventArgs e)
+        private void RadioBu_ZhuDian_CheckedChanged(object sender, EventArgs e)
         {
             SelectWay();
         }
 
-        private void dskinButton2_Click(object sender, EventArgs e)
+        private void Bu_Vertical_Click(object sender, EventArgs e)
         {
             // Rotate180FlipX is the same as a vertical flip.
             pic_mainShow.Image.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -1156,7 +1156,7 @@ namespace cncbox
             this.RadioBu_LunKuo.SpaceBetweenCheckMarkAndText = 3;
             this.RadioBu_LunKuo.TextColorDisabled = System.Drawing.Color.Gray;
             this.RadioBu_LunKuo.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
-            this.RadioBu_LunKuo.CheckedChanged += new System.EventHandler(this.dSkinRadioBu_LunKuo_CheckedChanged);
+            this.RadioBu_LunKuo.CheckedChanged += new System.EventHandler(this.RadioBu_LunKuo_CheckedChanged);
             // 
             // Label_lineNum
             // 
@@ -1184,7 +1184,7 @@ namespace cncbox
             this.RadioBu_ZhuDian.SpaceBetweenCheckMarkAndText = 3;
             this.RadioBu_ZhuDian.TextColorDisabled = System.Drawing.Color.Gray;
             this.RadioBu_ZhuDian.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
-            this.RadioBu_ZhuDian.CheckedChanged += new System.EventHandler(this.dSkinRadioBu_ZhuDian_CheckedChanged);
+            this.RadioBu_ZhuDian.CheckedChanged += new System.EventHandler(this.RadioBu_ZhuDian_CheckedChanged);
             // 
             // RadioBu_HuiDu
             // 
@@ -1207,7 +1207,7 @@ namespace cncbox
             this.RadioBu_HuiDu.SpaceBetweenCheckMarkAndText = 3;
             this.RadioBu_HuiDu.TextColorDisabled = System.Drawing.Color.Gray;
             this.RadioBu_HuiDu.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
-            this.RadioBu_HuiDu.CheckedChanged += new System.EventHandler(this.dSkinRadioBu_HuiDu_CheckedChanged);
+            this.RadioBu_HuiDu.CheckedChanged += new System.EventHandler(this.RadioBu_HuiDu_CheckedChanged);
             // 
             // RadioBu_ShiXin
             // 
@@ -1340,7 +1340,7 @@ namespace cncbox
             this.TrackBar_BrakeValue.PointButtonPressImage = null;
             this.TrackBar_BrakeValue.PointButtonSize = new System.Drawing.Size(9, 9);
             this.TrackBar_BrakeValue.Value = 128;
-            this.TrackBar_BrakeValue.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged);
+            this.TrackBar_BrakeValue.ValueChanged += new System.EventHandler(this.TrackBar_BrakeValue_ValueChanged);
             // 
             // pic_mainShow
             // 
@@ -1467,7 +1467,7 @@ namespace cncbox
             this.Bu_BlackWhite.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
             this.dSkinToolTip1.SetToolTip(this.Bu_BlackWhite, resources.GetString("Bu_BlackWhite.ToolTip"));
             this.dSkinToolTip2.SetToolTip(this.Bu_BlackWhite, resources.GetString("Bu_BlackWhite.ToolTip1"));
-            this.Bu_BlackWhite.Click += new System.EventHandler(this.dskinButton1_Click);
+            this.Bu_BlackWhite.Click += new System.EventHandler(this.Bu_BlackWhite_Click);
             // 
             // Bu_Vertical
             // 
@@ -1492,7 +1492,7 @@ namespace cncbox
             this.Bu_Vertical.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
             this.dSkinToolTip1.SetToolTip(this.Bu_Vertical, resources.GetString("Bu_Vertical.ToolTip"));
             this.dSkinToolTip2.SetToolTip(this.Bu_Vertical, resources.GetString("Bu_Vertical.ToolTip1"));
-            this.Bu_Vertical.Click += new System.EventHandler(this.dskinButton2_Click);
+            this.Bu_Vertical.Click += new System.EventHandler(this.Bu_Vertical_Click);
             // 
             // Bu_Horizontal
             // 
@@ -1517,7 +1517,7 @@ namespace cncbox
             this.Bu_Horizontal.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
             this.dSkinToolTip1.SetToolTip(this.Bu_Horizontal, resources.GetString("Bu_Horizontal.ToolTip"));
             this.dSkinToolTip2.SetToolTip(this.Bu_Horizontal, resources.GetString("Bu_Horizontal.ToolTip1"));
-            this.Bu_Horizontal.Click += new System.EventHandler(this.dskinButton3_Click);
+            this.Bu_Horizontal.Click += new System.EventHandler(this.Bu_Horizontal_Click);
             // 
             // Bu_openFile
             // 
@@ -1642,8 +1642,8 @@ namespace cncbox
             // 
             // backgroundWorker3
             // 
-            this.backgroundWorker3.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
-            this.backgroundWorker3.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
+            this.backgroundWorker3.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker3_DoWork);
+            this.backgroundWorker3.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker3_RunWorkerCompleted);
             // 
             // dSkinToolTip2
             // 
