@@ -22,8 +22,8 @@ class PortDetector
         {
             // Each port is tried at 115200 baud with a 1500 ms read timeout.
             SerialPort port = new SerialPort(str) {
-                ReadTimeout = 0x5dc,
-                BaudRate = 0x1c200
+                ReadTimeout = 1500,
+                BaudRate = 115200
             };
             try
             {

@@ -27,8 +27,7 @@ namespace cncbox
 			gl.Clear(16640u);
 			gl.MatrixMode(5888u);
 			gl.LoadIdentity();
-			bool flag = this.projectionMode == 1;
-			if (flag)
+			if (this.projectionMode == 1)
 			{
 				gl.Color(1f, 1f, 1f);
 				gl.Begin(1u);
@@ -48,24 +47,22 @@ namespace cncbox
 			}
 			gl.MatrixMode(5889u);
 			gl.LoadIdentity();
-			bool flag2 = this.projectionMode == 0;
-			if (flag2)
+			if (this.projectionMode == 0)
 			{
-				gl.Perspective((double)(45f + (float)this.zoomOffset), (double)((float)this.previewControl.Width / (float)this.previewControl.Height), 1.0, 1000.0);
+				gl.Perspective(45f + this.zoomOffset, (float)this.previewControl.Width / this.previewControl.Height, 1.0, 1000.0);
 			}
 			else
 			{
-				bool flag3 = this.previewControl.Width <= this.previewControl.Height;
-				if (flag3)
+				if (this.previewControl.Width <= this.previewControl.Height)
 				{
 					// Half-extent sceneWidth + zoomOffset goes on one axis and the other is
 					// scaled by the control's aspect ratio, so units stay square. For example, 100
 					// on an 800x400 control gives x ±200 and y ±100.
-					gl.Ortho((double)(-(double)(this.sceneWidth + this.zoomOffset)), (double)(this.sceneWidth + this.zoomOffset), (double)(-(double)(this.sceneWidth + this.zoomOffset) * this.previewControl.Height) / (double)this.previewControl.Width, (double)((this.sceneWidth + this.zoomOffset) * this.previewControl.Height) / (double)this.previewControl.Width, -1000.0, 1000.0);
+					gl.Ortho(-(this.sceneWidth + this.zoomOffset), this.sceneWidth + this.zoomOffset, -(double)(this.sceneWidth + this.zoomOffset) * this.previewControl.Height / this.previewControl.Width, (double)((this.sceneWidth + this.zoomOffset) * this.previewControl.Height) / this.previewControl.Width, -1000.0, 1000.0);
 				}
 				else
 				{
-					gl.Ortho((double)(-(double)(this.sceneWidth + this.zoomOffset) * this.previewControl.Width) / (double)this.previewControl.Height, (double)((this.sceneWidth + this.zoomOffset) * this.previewControl.Width) / (double)this.previewControl.Height, (double)(-(double)(this.sceneWidth + this.zoomOffset)), (double)(this.sceneWidth + this.zoomOffset), -1000.0, 1000.0);
+					gl.Ortho(-(double)(this.sceneWidth + this.zoomOffset) * this.previewControl.Width / this.previewControl.Height, (double)((this.sceneWidth + this.zoomOffset) * this.previewControl.Width) / this.previewControl.Height, -(this.sceneWidth + this.zoomOffset), this.sceneWidth + this.zoomOffset, -1000.0, 1000.0);
 				}
 			}
 			// Eye at y = -400 looks along +Y with Z up. panX and panY shift eye and
@@ -87,8 +84,7 @@ namespace cncbox
 			// / 2 is a multiple of 10.
 			for (int i = -this.sceneDepth / 2; i <= this.sceneDepth / 2; i += 10)
 			{
-				bool flag4 = i == 0;
-				if (flag4)
+				if (i == 0)
 				{
 					gl.Color(0f, 1f, 0f);
 				}
@@ -101,8 +97,7 @@ namespace cncbox
 			}
 			for (int i = -this.sceneHeight / 2; i <= this.sceneHeight / 2; i += 10)
 			{
-				bool flag5 = i == 0;
-				if (flag5)
+				if (i == 0)
 				{
 					gl.Color(1f, 0f, 0f);
 				}
@@ -114,8 +109,7 @@ namespace cncbox
 				gl.Vertex(this.sceneDepth / 2, i, -depth);
 			}
 			gl.End();
-			bool flag7 = this.svgDocument != null;
-			if (flag7)
+			if (this.svgDocument != null)
 			{
 				int pointNumber = 0;
                 EasySvg drawing = svgDocument;
@@ -129,8 +123,7 @@ namespace cncbox
 						pointNumber++;
 						// pointNumber counts from 1, so a point turns green once currentPathIndex passes
 						// its position. A currentPathIndex of -1 leaves every point grey.
-						bool flag8 = this.currentPathIndex > pointNumber;
-						if (flag8)
+						if (this.currentPathIndex > pointNumber)
 						{
 							gl.Color(0f, 1f, 0f);
 						}
@@ -153,33 +146,29 @@ namespace cncbox
 						Easycode easycode = drawing.Paths[i];
 						pointNumber++;
 						gl.LoadIdentity();
-						bool flag9 = easycode.Command.Contains("M");
-						if (flag9)
+						if (easycode.Command.Contains("M"))
 						{
-							bool flag10 = this.markMoves;
-							if (flag10)
+							if (this.markMoves)
 							{
 								gl.Color(1f, 0f, 0f, moveAlpha);
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
+								gl.Vertex(easycode.X, easycode.Y, -depth);
 								gl.Color(0.3f, 0.3f, 0.3f);
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
+								gl.Vertex(easycode.X, easycode.Y, -depth);
 							}
 							else
 							{
 								gl.Color(0.9f, 0.9f, 0.9f);
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
+								gl.Vertex(easycode.X, easycode.Y, -depth);
 							}
 						}
 						else
 						{
-							bool flag11 = easycode.Command.Contains("L");
-							if (flag11)
+							if (easycode.Command.Contains("L"))
 							{
-								bool flag12 = i + 1 < drawing.Paths.Count && drawing.Paths[i + 1].Command.Contains("M");
-								if (flag12)
+								if (i + 1 < drawing.Paths.Count && drawing.Paths[i + 1].Command.Contains("M"))
 								{
 									gl.Color(0.3f, 0.3f, 0.3f);
-									gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
+									gl.Vertex(easycode.X, easycode.Y, -depth);
 									// The segment from this cut end to the next M point is drawn
 									// as part of the same strip. It shades toward red with alpha
 									// moveAlpha, which is 0 unless invertAxisCheckBox is checked, so
@@ -189,8 +178,7 @@ namespace cncbox
 								}
 								else
 								{
-									bool flag13 = this.currentPathIndex > pointNumber;
-									if (flag13)
+									if (this.currentPathIndex > pointNumber)
 									{
 										gl.Color(0f, 1f, 0f);
 									}
@@ -199,7 +187,7 @@ namespace cncbox
 										gl.Color(0.3f, 0.3f, 0.3f);
 									}
 								}
-								gl.Vertex(easycode.X, easycode.Y, (double)(-(double)depth));
+								gl.Vertex(easycode.X, easycode.Y, -depth);
 							}
 						}
 					}
@@ -208,8 +196,7 @@ namespace cncbox
 			}
 			// Everything after this sits on the same -60 plane as the grid.
 			gl.Translate(0f, 0f, -60f);
-			bool flag14 = this.pointCounter == 0;
-			if (flag14)
+			if (this.pointCounter == 0)
 			{
 				this.gridTexture.Bind(gl);
 				gl.Color(1f, 1f, 1f);
@@ -230,8 +217,7 @@ namespace cncbox
 			}
 			else
 			{
-				bool flag15 = this.pathPoints != null;
-				if (flag15)
+				if (this.pathPoints != null)
 				{
 					gl.LineWidth(1f);
 					// Stipple factor 4 with pattern 0xAAAA (alternating bits) gives dashes of 4
@@ -265,8 +251,7 @@ namespace cncbox
 					gl.End();
 				}
 			}
-			bool flag16 = this.renderItems.Count > 0;
-			if (flag16)
+			if (this.renderItems.Count > 0)
 			{
 				gl.LineWidth(1f);
 				gl.LineStipple(4, 43690);
@@ -283,8 +268,7 @@ namespace cncbox
 				for (int i = 0; i < this.renderItems.Count; i++)
 				{
 					WorkState state = (WorkState)this.renderItems[i];
-					bool flag17 = state.Items.Count > 0 && state.Level == 1;
-					if (flag17)
+					if (state.Items.Count > 0 && state.Level == 1)
 					{
 						for (int j = 0; j < state.Items.Count; j++)
 						{
@@ -292,8 +276,7 @@ namespace cncbox
 							// "s" opens a strip and "e" closes it, so every "s" in a level-1 state
 							// needs a matching "e" or Begin/End go out of balance. "m" only adds a
 							// vertex inside the open strip.
-							bool flag18 = command.Code == "s";
-							if (flag18)
+							if (command.Code == "s")
 							{
 								gl.Begin(3u);
 								gl.Color(0.0, 0.0, 0.0);
@@ -301,16 +284,14 @@ namespace cncbox
 							}
 							else
 							{
-								bool flag19 = command.Code == "e";
-								if (flag19)
+								if (command.Code == "e")
 								{
 									gl.Vertex(command.X, command.Y, 0.0);
 									gl.End();
 								}
 								else
 								{
-									bool flag20 = command.Code == "m";
-									if (flag20)
+									if (command.Code == "m")
 									{
 										gl.Vertex(command.X, command.Y, 0.0);
 									}
@@ -320,14 +301,12 @@ namespace cncbox
 					}
 				}
 			}
-			bool flag21 = this.toolIndex == 1;
-			if (flag21)
+			if (this.toolIndex == 1)
 			{
 				for (int k = 0; k < this.meshes.Count; k++)
 				{
 					MeshData mesh = (MeshData)this.meshes[k];
-					bool flag22 = this.lastSentLineNumber == 0;
-					if (flag22)
+					if (this.lastSentLineNumber == 0)
 					{
 						gl.Color(1f, 0f, 0.3f);
 						gl.LineWidth(1f);
@@ -363,8 +342,7 @@ namespace cncbox
 						gl.End();
 					}
 					gl.Disable(2852u);
-					bool flag23 = k == this.selectedMeshIndex;
-					if (flag23)
+					if (k == this.selectedMeshIndex)
 					{
 						gl.Color(1f, 0f, 0.3f);
 						gl.Begin(9u);
@@ -396,11 +374,9 @@ namespace cncbox
 					}
 					gl.Enable(2896u);
 					gl.Enable(16384u);
-					bool firstState = mesh.Coloured;
-					if (firstState)
+					if (mesh.Coloured)
 					{
-						bool secondState = mesh.Red;
-						if (secondState)
+						if (mesh.Red)
 						{
 							gl.Color(1f, 0f, 0.3f);
 						}
@@ -412,8 +388,7 @@ namespace cncbox
 					}
 					else
 					{
-						bool secondState = mesh.Red;
-						if (secondState)
+						if (mesh.Red)
 						{
 							gl.Color(0.95f, 0.95f, 0.95f);
 						}
@@ -439,8 +414,7 @@ namespace cncbox
 					gl.Disable(2896u);
 				}
 			}
-			bool flag24 = this.toolIndex == 2 && this.toolPaths != null;
-			if (flag24)
+			if (this.toolIndex == 2 && this.toolPaths != null)
 			{
 				gl.Color(0f, 0f, 0f);
 				gl.LineWidth(1f);
@@ -452,11 +426,9 @@ namespace cncbox
 						// Each point is x, y, z, flag. A flag of 1 closes the previous loop and
 						// opens a new line loop, so every list must start with a flag-1 point or
 						// vertices come before any Begin.
-						bool flag25 = list[l][3] == 1f;
-						if (flag25)
+						if (list[l][3] == 1f)
 						{
-							bool flag26 = l != 0;
-							if (flag26)
+							if (l != 0)
 							{
 								gl.End();
 							}
@@ -501,10 +473,7 @@ namespace cncbox
 			// w = 0 makes light 0 directional, shining from the (-1, -1, -1) direction.
 			gl.Light(16384u, 4611u, lightDirection);
 			// 0.9647059 is 246/255, giving a light grey background.
-			float num = 0.9647059f;
-			float num2 = 0.9647059f;
-			float num3 = 0.9647059f;
-			gl.ClearColor(num, num2, num3, 1f);
+			gl.ClearColor(0.9647059f, 0.9647059f, 0.9647059f, 1f);
 		}
 		private void previewControl_MouseDown(object sender, MouseEventArgs e)
 		{
@@ -514,30 +483,24 @@ namespace cncbox
 
 		private void previewControl_MouseMove(object sender, MouseEventArgs e)
 		{
-			bool isChecked = this.autoStartCheckBox.Checked;
-			if (isChecked)
+			if (this.autoStartCheckBox.Checked)
 			{
-				bool flag = this.scrollStep == 0 && e.Button == MouseButtons.Left;
-				if (flag)
+				if (this.scrollStep == 0 && e.Button == MouseButtons.Left)
 				{
 					// The reset relies on exact equality, so it only happens when 3-degree steps
 					// land exactly on ±360, which they do from 0 after 120 steps.
-					bool flag2 = this.turnAngle == 360f || this.turnAngle == -360f;
-					if (flag2)
+					if (this.turnAngle == 360f || this.turnAngle == -360f)
 					{
 						this.turnAngle = 0f;
 					}
-					bool flag3 = this.tiltAngle == 360f || this.tiltAngle == -360f;
-					if (flag3)
+					if (this.tiltAngle == 360f || this.tiltAngle == -360f)
 					{
 						this.tiltAngle = 0f;
 					}
 					Point location = e.Location;
-					bool flag4 = this.lastMouseLocation.X != location.X;
-					if (flag4)
+					if (this.lastMouseLocation.X != location.X)
 					{
-						bool flag5 = this.lastMouseLocation.X < location.X;
-						if (flag5)
+						if (this.lastMouseLocation.X < location.X)
 						{
 							this.turnAngle += 3f;
 						}
@@ -545,14 +508,12 @@ namespace cncbox
 						{
 							this.turnAngle -= 3f;
 						}
-						this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
-						this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
+						this.tiltAxisX = (float)Math.Cos(this.turnAngle / 180f * Math.PI);
+						this.tiltAxisY = (float)Math.Sin(this.turnAngle / 180f * Math.PI);
 					}
-					bool flag6 = this.lastMouseLocation.Y != location.Y;
-					if (flag6)
+					if (this.lastMouseLocation.Y != location.Y)
 					{
-						bool flag7 = this.lastMouseLocation.Y < location.Y;
-						if (flag7)
+						if (this.lastMouseLocation.Y < location.Y)
 						{
 							this.tiltAngle += 3f;
 						}
@@ -563,20 +524,17 @@ namespace cncbox
 					}
 					this.lastMouseLocation = location;
 				}
-				bool flag8 = e.Button == MouseButtons.Middle;
-				if (flag8)
+				if (e.Button == MouseButtons.Middle)
 				{
 					Point location2 = e.Location;
-					bool flag9 = this.lastMouseLocation.X != location2.X;
-					if (flag9)
+					if (this.lastMouseLocation.X != location2.X)
 					{
 						// Middle drag pans by one unit per 2.9 pixels.
-						this.panX += (double)(location2.X - this.lastMouseLocation.X) / 2.9;
+						this.panX += (location2.X - this.lastMouseLocation.X) / 2.9;
 					}
-					bool flag10 = this.lastMouseLocation.Y != location2.Y;
-					if (flag10)
+					if (this.lastMouseLocation.Y != location2.Y)
 					{
-						this.panY += (double)(location2.Y - this.lastMouseLocation.Y) / 2.9;
+						this.panY += (location2.Y - this.lastMouseLocation.Y) / 2.9;
 					}
 					this.lastMouseLocation = location2;
 				}
@@ -590,14 +548,12 @@ namespace cncbox
 
 		private void MainForm_MouseWheel(object sender, MouseEventArgs e)
 		{
-			bool flag = this.projectionMode == 0;
-			if (flag)
+			if (this.projectionMode == 0)
 			{
 				this.zoomOffset += e.Delta / 50;
 				// Each 120-unit wheel notch changes the field of view by 2 degrees. The step is
 				// undone if it would take the angle below 1 or above 155.
-				bool flag2 = 45f + (float)this.zoomOffset < 1f || 40f + (float)this.zoomOffset > 150f;
-				if (flag2)
+				if (45f + this.zoomOffset < 1f || 40f + this.zoomOffset > 150f)
 				{
 					this.zoomOffset -= e.Delta / 50;
 				}
@@ -607,8 +563,7 @@ namespace cncbox
 				// In orthographic mode each 120-unit notch changes the half-extent by 4, and the
 				// result is kept within 1..250.
 				this.zoomOffset += e.Delta / 30;
-				bool flag3 = this.sceneWidth + this.zoomOffset < 1 || this.sceneWidth + this.zoomOffset > 250;
-				if (flag3)
+				if (this.sceneWidth + this.zoomOffset < 1 || this.sceneWidth + this.zoomOffset > 250)
 				{
 					this.zoomOffset -= e.Delta / 30;
 				}
@@ -616,8 +571,7 @@ namespace cncbox
 		}
 		private void loadSampleButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.zoomPreset == 0;
-			if (flag)
+			if (this.zoomPreset == 0)
 			{
 				// zoomOffset is 0 when zoomPreset is 0. Otherwise it gets a preset: 20
 				// for perspective and 50 for orthographic.
@@ -625,8 +579,7 @@ namespace cncbox
 			}
 			else
 			{
-				bool flag2 = this.projectionMode == 0;
-				if (flag2)
+				if (this.projectionMode == 0)
 				{
 					this.zoomOffset = 20;
 				}
@@ -641,21 +594,19 @@ namespace cncbox
 			this.tiltAngle = 90f;
 			// turnAngle is set first because the tilt axis used in previewControl_OpenGLDraw is derived from
 			// it.
-			this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
-			this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
+			this.tiltAxisX = (float)Math.Cos(this.turnAngle / 180f * Math.PI);
+			this.tiltAxisY = (float)Math.Sin(this.turnAngle / 180f * Math.PI);
 		}
 
 		private void rotateButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.zoomPreset == 0;
-			if (flag)
+			if (this.zoomPreset == 0)
 			{
 				this.zoomOffset = 0;
 			}
 			else
 			{
-				bool flag2 = this.projectionMode == 0;
-				if (flag2)
+				if (this.projectionMode == 0)
 				{
 					this.zoomOffset = 20;
 				}
@@ -668,21 +619,19 @@ namespace cncbox
 			this.panY = 0.0;
 			this.tiltAngle = 0f;
 			this.turnAngle = 50f;
-			this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
-			this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
+			this.tiltAxisX = (float)Math.Cos(this.turnAngle / 180f * Math.PI);
+			this.tiltAxisY = (float)Math.Sin(this.turnAngle / 180f * Math.PI);
 		}
 
 		private void resetViewButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.zoomPreset == 0;
-			if (flag)
+			if (this.zoomPreset == 0)
 			{
 				this.zoomOffset = 0;
 			}
 			else
 			{
-				bool flag2 = this.projectionMode == 0;
-				if (flag2)
+				if (this.projectionMode == 0)
 				{
 					this.zoomOffset = 30;
 				}
@@ -695,20 +644,18 @@ namespace cncbox
 			this.panY = 0.0;
 			this.turnAngle = 0f;
 			this.tiltAngle = 0f;
-			this.tiltAxisX = (float)Math.Cos((double)(this.turnAngle / 180f) * 3.141592653589793);
-			this.tiltAxisY = (float)Math.Sin((double)(this.turnAngle / 180f) * 3.141592653589793);
+			this.tiltAxisX = (float)Math.Cos(this.turnAngle / 180f * Math.PI);
+			this.tiltAxisY = (float)Math.Sin(this.turnAngle / 180f * Math.PI);
 		}
 
 		private void jogZDownButton_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Filter = "Jpg Files  Bmp Files  SVG Files|*.jpg;*.bmp;*.svg";
-			bool flag = openFileDialog.ShowDialog() == DialogResult.OK;
-			if (flag)
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				this.AddLogMessage("Load Image" + openFileDialog.SafeFileName, LogMessageLevel.MsgNormal, BrushImageKind.Warrning);
-				bool flag2 = Path.GetExtension(openFileDialog.FileName).ToLower() == ".svg";
-				if (flag2)
+				if (Path.GetExtension(openFileDialog.FileName).ToLower() == ".svg")
 				{
 					SvgLoader loader = new SvgLoader(openFileDialog.FileName);
 					this.svgDocument = new EasySvg(loader.ReadPaths());
@@ -722,8 +669,7 @@ namespace cncbox
 				{
 					// DXF and DWG files do nothing here. Every other non-SVG extension goes to the
 					// image converter.
-					bool flag3 = !(Path.GetExtension(openFileDialog.FileName).ToLower() == ".dxf") && !(Path.GetExtension(openFileDialog.FileName).ToLower() == ".dwg");
-					if (flag3)
+					if (!(Path.GetExtension(openFileDialog.FileName).ToLower() == ".dxf") && !(Path.GetExtension(openFileDialog.FileName).ToLower() == ".dwg"))
 					{
 						this.OpenImageConverter(openFileDialog.FileName);
 					}
@@ -733,20 +679,17 @@ namespace cncbox
 		private void OpenImageConverter(string imagePath)
 		{
 			Pic2GcodeForm pic2GcodeForm = new Pic2GcodeForm(imagePath, this.settingsTable);
-			bool flag = ((Form)pic2GcodeForm).ShowDialog() == DialogResult.OK;
-			if (flag)
+			if (pic2GcodeForm.ShowDialog() == DialogResult.OK)
 			{
 				this.svgDocument = pic2GcodeForm.SvgResult;
-				bool flag2 = this.svgDocument != null;
-				if (flag2)
+				if (this.svgDocument != null)
 				{
 					this.svgDocument.Refresh();
 					this.svgDocument.translate(-this.svgDocument.minX, -this.svgDocument.minY);
 					this.svgDocument.InvertY();
-					double num = Convert.ToDouble(this.svgDocument.SizeWidth);
 					// The ratio SizeWidth / maxX is passed to scale, for example 50 / 200 = 0.25.
 					// A maxX of 0 gives an infinite or NaN ratio rather than an exception.
-					this.svgDocument.scale(num / this.svgDocument.maxX);
+					this.svgDocument.scale(this.svgDocument.SizeWidth / this.svgDocument.maxX);
 					this.centerOriginRadio_Click(new object(), new EventArgs());
 				}
 				else
@@ -759,8 +702,7 @@ namespace cncbox
 		private void zeroButton_Click(object sender, EventArgs e)
 		{
 			Text2GcodeForm text2GcodeForm = new Text2GcodeForm(this.settingsTable);
-			bool flag = ((Form)text2GcodeForm).ShowDialog() == DialogResult.OK;
-			if (flag)
+			if (text2GcodeForm.ShowDialog() == DialogResult.OK)
 			{
 				this.svgDocument = text2GcodeForm.CurrentSvg;
 				this.svgDocument.Refresh();
@@ -768,13 +710,11 @@ namespace cncbox
 				double num = double.Parse(this.svgDocument.SizeWidth.ToString());
 				this.svgDocument.scale(num / this.svgDocument.maxX);
 				// Whether X and Y are flipped depends on invertTextX and invertTextY.
-				bool invertX = this.invertTextX;
-				if (invertX)
+				if (this.invertTextX)
 				{
 					this.svgDocument.InvertX();
 				}
-				bool invertY = this.invertTextY;
-				if (invertY)
+				if (this.invertTextY)
 				{
 					this.svgDocument.InvertY();
 				}
@@ -784,14 +724,12 @@ namespace cncbox
 		}
 		private void UpdateDrawingInfo()
 		{
-			bool flag = this.svgDocument != null;
-			if (flag)
+			if (this.svgDocument != null)
 			{
 				this.speedLabel.Text = "X Axis " + this.svgDocument.minX.ToString("F2") + "-" + this.svgDocument.maxX.ToString("F2");
 				this.progressLabel.Text = "Y Axis :" + this.svgDocument.minY.ToString("F2") + "-" + this.svgDocument.maxY.ToString("F2");
 				this.originModeBox.Text = this.svgDocument.Speed.ToString();
-				bool flag2 = !this.svgDocument.IsSpot;
-				if (flag2)
+				if (!this.svgDocument.IsSpot)
 				{
 					this.yOffsetBox.Text = this.svgDocument.CarvingTime.ToString();
 					// In path mode the time box only shows CarvingTime and is locked. In spot mode
@@ -800,8 +738,7 @@ namespace cncbox
 				}
 				else
 				{
-					bool flag3 = this.svgDocument.LaserNum != 0;
-					if (flag3)
+					if (this.svgDocument.LaserNum != 0)
 					{
 						this.yOffsetBox.Text = this.svgDocument.CarvingTime.ToString();
 					}
@@ -837,8 +774,7 @@ namespace cncbox
 			{
 				Easycode easycode = this.svgDocument.Paths[i];
 				string command = easycode.Command;
-				bool flag = command == "M";
-				if (flag)
+				if (command == "M")
 				{
 					// Power is dropped before the rapid move and restored after it, so travel
 					// between shapes does not burn.
@@ -848,8 +784,7 @@ namespace cncbox
 				}
 				else
 				{
-					bool flag2 = command == "L";
-					if (flag2)
+					if (command == "L")
 					{
 						stringBuilder.AppendFormat("G1 X{0:F5} Y{1:F5}#{2}\r\n", easycode.X, easycode.Y, i);
 					}
@@ -898,18 +833,15 @@ namespace cncbox
 
 		private void jogUpButton_Click(object sender, EventArgs e)
 		{
-			bool flag = this.jogUpButton.Text == "Start" && !this.engravingWorker.IsBusy;
-			if (flag)
+			if (this.jogUpButton.Text == "Start" && !this.engravingWorker.IsBusy)
 			{
-				bool flag2 = this.svgDocument == null;
-				if (flag2)
+				if (this.svgDocument == null)
 				{
 					this.AddLogMessage("No Image To Carving", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
 				}
 				else
 				{
-					bool flag3 = string.IsNullOrWhiteSpace(this.portComboBox.Text);
-					if (flag3)
+					if (string.IsNullOrWhiteSpace(this.portComboBox.Text))
 					{
 						this.AddLogMessage("Please Select Port First", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
 					}
@@ -918,8 +850,7 @@ namespace cncbox
 						this.engravingJob.SetPortName(this.portComboBox.Text);
 						this.engravingJob.PowerCommand = "S" + this.speedTrackBar.Value.ToString();
 						StringBuilder stringBuilder;
-						bool isSpot = this.svgDocument.IsSpot;
-						if (isSpot)
+						if (this.svgDocument.IsSpot)
 						{
 							stringBuilder = this.BuildSpotGcode();
 						}
@@ -935,7 +866,7 @@ namespace cncbox
 							'\r',
 							'\n'
 						}, StringSplitOptions.RemoveEmptyEntries);
-						this.totalLines = (double)array.Length;
+						this.totalLines = array.Length;
 						this.jobStartTime = DateTime.Now;
 						this.AddLogMessage("Start Caving...", LogMessageLevel.MsgNormal, BrushImageKind.Success);
 						this.AddLogMessage("Totall" + this.totalLines + "Lines", LogMessageLevel.MsgNormal, BrushImageKind.Success);
@@ -949,8 +880,7 @@ namespace cncbox
 			}
 			else
 			{
-				bool flag4 = this.jogUpButton.Text == "Stop" && this.engravingWorker.IsBusy;
-				if (flag4)
+				if (this.jogUpButton.Text == "Stop" && this.engravingWorker.IsBusy)
 				{
 					// CancelAsync only requests a stop. The button flips to Start right away while
 					// the worker may still be running; a Start pressed before it ends is ignored.
@@ -966,15 +896,13 @@ namespace cncbox
 
 		private void originLeftDownButton_Click(object sender, EventArgs e)
 		{
-			bool isBusy = this.engravingWorker.IsBusy;
-			if (isBusy)
+			if (this.engravingWorker.IsBusy)
 			{
 				this.engravingJob.Paused = !this.engravingJob.Paused;
 				// Start/Stop is disabled while paused, so a paused job cannot be stopped until it
 				// is resumed.
 				this.jogUpButton.Enabled = !this.engravingJob.Paused;
-				bool paused = this.engravingJob.Paused;
-				if (paused)
+				if (this.engravingJob.Paused)
 				{
 					this.originLeftDownButton.Text = "Continue";
 					this.originLeftDownButton.BaseColor = Color.FromArgb(92, 184, 92);
@@ -995,15 +923,13 @@ namespace cncbox
 
 		private void originLeftTopButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.ManualCommandBlocked();
-			if (flag)
+			if (!this.ManualCommandBlocked())
 			{
 				List<string> list = new List<string>();
 				// The button text doubles as on/off state, so changing these strings breaks the
 				// toggle. Power here comes from speedTrackBar, while the weak toggle uses
 				// powerTrackBar.
-				bool flag2 = this.originLeftTopButton.Text == "Laser ON";
-				if (flag2)
+				if (this.originLeftTopButton.Text == "Laser ON")
 				{
 					list.Add("S" + this.speedTrackBar.Value.ToString());
 					list.Add("M3");
@@ -1020,12 +946,10 @@ namespace cncbox
 		}
 		private void originCenterButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.ManualCommandBlocked();
-			if (flag)
+			if (!this.ManualCommandBlocked())
 			{
 				List<string> list = new List<string>();
-				bool flag2 = this.originCenterButton.Text == "Weak ON";
-				if (flag2)
+				if (this.originCenterButton.Text == "Weak ON")
 				{
 					list.Add("S" + this.powerTrackBar.Value.ToString());
 					list.Add("M3");
@@ -1043,11 +967,9 @@ namespace cncbox
 
 		private void originRightTopButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.ManualCommandBlocked();
-			if (flag)
+			if (!this.ManualCommandBlocked())
 			{
-				bool flag2 = this.svgDocument == null;
-				if (flag2)
+				if (this.svgDocument == null)
 				{
 					this.AddLogMessage("No Image To Carving", LogMessageLevel.MsgWarrning, BrushImageKind.Error);
 				}
@@ -1066,7 +988,7 @@ namespace cncbox
 					list.Add(string.Format("G0 Y{0:F5}", this.svgDocument.minY));
 					list.Add("S0");
 					list.Add("M5");
-					list.Add(string.Format("G0 X0 Y0", new object[0]));
+					list.Add("G0 X0 Y0");
 					this.SendCommands(list);
 				}
 			}
@@ -1074,7 +996,7 @@ namespace cncbox
 		private void SendCommands(List<string> commands)
 		{
 			string[] array = commands.ToArray();
-			this.totalLines = (double)array.Length;
+			this.totalLines = array.Length;
 			this.engravingJob.SetPortName(this.portComboBox.Text);
 			this.jobStartTime = DateTime.Now;
 			// RunWorkerAsync throws InvalidOperationException while engravingWorker is still busy.
@@ -1082,8 +1004,7 @@ namespace cncbox
 		}
 		private void stopJobButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.ManualCommandBlocked();
-			if (flag)
+			if (!this.ManualCommandBlocked())
 			{
 				List<string> list = new List<string>();
 				// G91 makes the move relative and G90 restores absolute mode. The \r separators
@@ -1095,8 +1016,7 @@ namespace cncbox
 
 		private void pauseJobButton_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.ManualCommandBlocked();
-			if (flag)
+			if (!this.ManualCommandBlocked())
 			{
 				List<string> list = new List<string>();
 				// X is negated, so this jogs toward smaller X by the entered distance.
@@ -1459,8 +1379,7 @@ namespace cncbox
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Filter = "Gcode Files|*.nc;*.gcode";
-			bool flag = openFileDialog.ShowDialog() == DialogResult.OK;
-			if (flag)
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				this.AddLogMessage("Load Gcode" + openFileDialog.SafeFileName, LogMessageLevel.MsgNormal, BrushImageKind.Warrning);
 				List<Easycode> list = new List<Easycode>();
@@ -1487,8 +1406,7 @@ namespace cncbox
 						list.Add(new Easycode(isMove ? "M" : "L", x, y));
 					}
 				}
-				bool flag2 = list.Count > 0;
-				if (flag2)
+				if (list.Count > 0)
 				{
 					this.svgDocument = new EasySvg(list);
 					this.svgDocument.Refresh();

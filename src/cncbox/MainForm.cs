@@ -233,13 +233,11 @@ namespace cncbox
             string minutes = string.Empty;
             if (timeSpan.Hours > 0)
             {
-                var num = timeSpan.Hours;
-                hours = num.ToString() + " Hour";
+                hours = timeSpan.Hours.ToString() + " Hour";
             }
             if (timeSpan.Minutes > 0)
             {
-                var num = timeSpan.Minutes;
-                minutes = num.ToString() + " Minute";
+                minutes = timeSpan.Minutes.ToString() + " Minute";
             }
             // Parts are joined with no separator, so 1 h 2 min 5 s reads "Running Time :1 Hour2
             // Minute5 Second". Zero hours or minutes are left out, seconds always appear, and
@@ -333,11 +331,9 @@ namespace cncbox
             // Clearing first keeps repeated refreshes from adding the same port twice.
             this.portComboBox.Items.Clear();
             string[] portNames = SerialPort.GetPortNames();
-            string[] array = portNames;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < portNames.Length; i++)
             {
-                string str = array[i];
-                this.portComboBox.AddItem(str);
+                this.portComboBox.AddItem(portNames[i]);
             }
             this.AddLogMessage("Finding Machine Serial Ports...", LogMessageLevel.OK, BrushImageKind.Success);
             // RunWorkerAsync throws InvalidOperationException if the previous scan is still

@@ -66,8 +66,8 @@ namespace cncbox
             if (Thumbnail.Width < pic_mainShow.Width && Thumbnail.Height < pic_mainShow.Height)
                 pic_mainShow.SizeMode = PictureBoxSizeMode.CenterImage;
             else  pic_mainShow.SizeMode = PictureBoxSizeMode.Zoom;
-            // Thresholding switches the shown image to binaryBitmap. Line 73 then takes the aspect
-            // ratio from that image, which has the same size as the gray one.
+            // Thresholding switches the shown image to binaryBitmap. The height set below then takes
+            // the aspect ratio from that image, which has the same size as the gray one.
             ThreSholdValue(128);
             getData();
             // The height follows the stored width at the picture's aspect ratio. This replaces the
@@ -364,14 +364,14 @@ namespace cncbox
             // value is also given to the optimizer as Scale.
             double resultant = 1.0 / double.Parse(ComboB_lineNum.Text);
             double num = double.Parse(TextB_W.Text);
-            bool[,] array = Potrace.BitMapToBinary((Bitmap)(pic_mainShow.Image as Bitmap), 128);
+            bool[,] array = Potrace.BitMapToBinary(pic_mainShow.Image as Bitmap, 128);
 
             ArrayList arrayList = new ArrayList();
             Potrace.potrace_trace(array, arrayList);         
             // This is the scale from image pixels to raster pixels, equal to W·lineNum / longer
             // side. Example: W=50, lineNum=10 and a 500×250 image give 1.0, so the raster is
             // 500×250.
-            var imaSca = (float)(num / (double)Math.Max(pic_mainShow.Image.Height, pic_mainShow.Image.Width)/ resultant);
+            var imaSca = (float)(num / Math.Max(pic_mainShow.Image.Height, pic_mainShow.Image.Width)/ resultant);
             var img = GetImage(arrayList, imaSca) as Bitmap;
             ContourOptimizer Gh = new ContourOptimizer(img);
             // Tolerance is 5 when true and 0 when false. Every call here passes true.
@@ -506,7 +506,7 @@ namespace cncbox
 
         private void bgWorker_PotracePic2svg_DoWork(object sender, DoWorkEventArgs e)
         {
-            bool[,] Binary = Potrace.BitMapToBinary((Bitmap)(pic_mainShow.Image as Bitmap), 128);
+            bool[,] Binary = Potrace.BitMapToBinary(pic_mainShow.Image as Bitmap, 128);
             //矢量数据存放
             ArrayList plist = new ArrayList();
             Potrace.potrace_trace(Binary, plist);

@@ -222,16 +222,15 @@ namespace cncbox
 						path = holePath;
 					}
 					CsPotrace.Potrace.Curve[] curves = (CsPotrace.Potrace.Curve[])curveGroup[j];
-					float factor = scale;
 					for (int k = 0; k < curves.Length; k++)
 					{
 						if (curves[k].Kind == CsPotrace.Potrace.CurveKind.Bezier)
 						{
-							path.AddBezier((float)curves[k].A.x * factor, (float)curves[k].A.y * factor, (float)curves[k].ControlPointA.x * factor, (float)curves[k].ControlPointA.y * factor, (float)curves[k].ControlPointB.x * factor, (float)curves[k].ControlPointB.y * factor, (float)curves[k].B.x * factor, (float)curves[k].B.y * factor);
+							path.AddBezier((float)curves[k].A.x * scale, (float)curves[k].A.y * scale, (float)curves[k].ControlPointA.x * scale, (float)curves[k].ControlPointA.y * scale, (float)curves[k].ControlPointB.x * scale, (float)curves[k].ControlPointB.y * scale, (float)curves[k].B.x * scale, (float)curves[k].B.y * scale);
 						}
 						else
 						{
-							path.AddLine((float)curves[k].A.x * factor, (float)curves[k].A.y * factor, (float)curves[k].B.x * factor, (float)curves[k].B.y * factor);
+							path.AddLine((float)curves[k].A.x * scale, (float)curves[k].A.y * scale, (float)curves[k].B.x * scale, (float)curves[k].B.y * scale);
 						}
 					}
 					if (j > 0)

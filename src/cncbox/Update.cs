@@ -258,8 +258,7 @@ namespace cncbox
             {
                 get
                 {
-                    bool flag = object.ReferenceEquals(Resources.resourceManager, null);
-                    if (flag)
+                    if (object.ReferenceEquals(Resources.resourceManager, null))
                     {
                         ResourceManager manager = new ResourceManager("cncbox.Properties.Resources", typeof(Resources).Assembly);
                         Resources.resourceManager = manager;
