@@ -625,10 +625,6 @@ namespace cncbox
             newBitmap.UnlockBits(newData);
             return newBitmap;
         }
-        private void backgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            bgWorker_Pic2svg_RunWorkerCompleted(sender, e);
-        }
         private void Bu_Go_Click(object sender, EventArgs e)
         {
             Bu_Go.Enabled = false;
@@ -1643,7 +1639,7 @@ namespace cncbox
             // backgroundWorker3
             // 
             this.backgroundWorker3.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker3_DoWork);
-            this.backgroundWorker3.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker3_RunWorkerCompleted);
+            this.backgroundWorker3.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgWorker_Pic2svg_RunWorkerCompleted);
             // 
             // dSkinToolTip2
             // 
